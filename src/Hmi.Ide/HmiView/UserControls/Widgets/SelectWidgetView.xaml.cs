@@ -1,0 +1,13 @@
+using System.Windows.Controls;
+using Microsoft.Win32;
+
+namespace HmiView.UserControls.Widgets
+{
+    public partial class SelectWidgetView
+    {
+        public SelectWidgetView()
+        {
+            InitializeComponent();
+        }
+    }
+}

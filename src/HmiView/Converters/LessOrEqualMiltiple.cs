@@ -1,0 +1,21 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using HmiViewModel.BaseClasses;
+
+namespace HmiView.Converters {
+  public class LessOrEqualMiltiple : BaseMultiConverterExtension<bool> {
+    protected override bool Convert(object[] values, CultureInfo culture) {
+      var result = false;
+      var leftPartOfExpression = 0.0;
+      var rightPartOfExpression = 0.0;
+      if (values.Length == 2) {
+        if (values.All((x) => x != null) && double.TryParse(values[0].ToString(), NumberStyles.Number, NumberFormatInfo.InvariantInfo, out leftPartOfExpression) && double.TryParse(values[1].ToString(), NumberStyles.Number, NumberFormatInfo.InvariantInfo, out rightPartOfExpression)) {
+          result = leftPartOfExpression <= rightPartOfExpression;
+        }
+      }
+
+      return result;
+    }
+  }
+}

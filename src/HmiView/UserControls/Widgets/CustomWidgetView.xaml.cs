@@ -1,0 +1,13 @@
+namespace HmiView.UserControls.Widgets
+{
+    /// <summary>
+    ///     Interaction logic for CustomWidgetView.xaml
+    /// </summary>
+    public partial class CustomWidgetView
+    {
+        public CustomWidgetView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System.Windows;
+using System.Windows.Controls.Primitives;
+using System.Windows.Input;
+
+namespace HmiView.UserControls.TouchKeyboardView
+{
+    public class KeyboardButton : RepeatButton
+    {
+        public static readonly DependencyProperty IsEnterButtonProperty = DependencyProperty.Register
+        (
+            nameof(IsEnterButton),
+            typeof(bool),
+            typeof(KeyboardButton),
+            new PropertyMetadata(false)
+        );
+
+        public static readonly DependencyProperty UnPressedCommandProperty = DependencyProperty.Register
+        (
+            nameof(UnPressedCommand),
+            typeof(ICommand),
+            typeof(KeyboardButton),
+            new PropertyMetadata(null)
+        );
+
+        public static readonly DependencyProperty IsPressedProperty = DependencyProperty.Register
+        (
+            "IsPressed",
+            typeof(bool),
+            typeof(KeyboardButton),
+            new PropertyMetadata(false)
+       );
+
+        public bool IsEnterButton
+        {
+            get { return (bool)GetValue(IsEnterButtonProperty); }
+            set
+            {
+                SetValue(IsEnterButtonProperty, value);
+            }
+        }
+
+        public ICommand UnPressedCommand
+        {
+            get { return (ICommand)GetValue(UnPressedCommandProperty); }
+            set { SetValue(UnPressedCommandProperty, value); }
+        }
+
+        public bool IsPressed
+        {
+            get { return (bool)GetValue(IsPressedProperty); }
+            set { SetValue(IsPressedProperty, value); }
+        }
+
+        public KeyboardButton()
+        {
+            if (System.Windows.Application.Current.MainWindow != null)
+            {
+                System.Windows.Application.Current.MainWindow.Deactivated += MainWindow_Deactivated;
+            }
+        }
+
+        /// <summary>
+        /// If the screen is not focused, we leave the keyboard 
+        /// without releasing the button, then we change the state to "Default"
+        /// </summary>
+        private void MainWindow_Deactivated(object sender, System.EventArgs e)
+        {
+            IsPressed = false;
+        }
+
+        protected override void OnMouseUp(MouseButtonEventArgs e)
+        {
+            base.OnMouseUp(e);
+            UnPressedCommand?.Execute(null);
+        }
+    }
+}

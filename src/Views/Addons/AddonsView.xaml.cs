@@ -1,0 +1,12 @@
+using System.Windows.Controls;
+
+namespace HmiView.Views.Addons
+{
+    public partial class AddonsView : UserControl
+    {
+        public AddonsView()
+        {
+            InitializeComponent();
+        }
+    }
+}

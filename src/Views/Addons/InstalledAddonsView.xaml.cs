@@ -1,0 +1,12 @@
+using System.Windows.Controls;
+
+namespace HmiView.Views.Addons
+{
+    public partial class InstalledAddonsView : UserControl
+    {
+        public InstalledAddonsView()
+        {
+            InitializeComponent();
+        }
+    }
+}

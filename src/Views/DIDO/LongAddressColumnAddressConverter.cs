@@ -1,0 +1,27 @@
+using HmiView.Converters;
+using System;
+using System.Globalization;
+using System.Windows;
+
+namespace HmiView.Views.DIDO
+{
+    /// <summary>
+    /// Отвечает за ширину колонки в DataGrid для Адреса DIDO.
+    /// </summary>
+    public class LongAddressColumnAddressConverter : BaseConverterExtension<string, GridLength>
+    {
+        protected override GridLength Convert(string value, CultureInfo culture)
+        {
+            int deltaLength = value.Length - 8;
+            double result = 28;
+            while (deltaLength > 0)
+            {
+                deltaLength -= 2;
+                result += 10;
+            }
+
+            return new GridLength(result, GridUnitType.Star);
+        }
+    }
+    
+}

@@ -1,0 +1,14 @@
+using System.Windows.Controls;
+
+namespace HmiView.Views.FileExplorer
+{
+    public partial class FileExplorerView : UserControl
+    {
+        public FileExplorerView()
+        {
+            InitializeComponent();
+            
+        }
+
+    }
+}

@@ -1,0 +1,19 @@
+using HmiModel.Menu;
+using HmiView.Views.Extra;
+using HmiViewModel.Extra;
+using HmiViewModel.ViewModelsBase;
+using System.Windows.Controls;
+
+namespace HmiView.Views.Menu
+{
+    /// <summary>
+    /// Логика взаимодействия для AddonSectionView.xaml
+    /// </summary>
+    public partial class AddonSectionView : UserControl
+    {
+        public AddonSectionView()
+        {
+            InitializeComponent();
+        }
+    }
+}
