@@ -11,7 +11,6 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.TextFormatting;
 using System.Windows.Threading;
-using HmiModel.Parameters.ParameterSearch.Services;
 
 namespace HmiView.UserControls
 {

@@ -1,4 +1,3 @@
-using HmiModel.DataTypes;
 using System;
 using System.Globalization;
 using System.Windows;

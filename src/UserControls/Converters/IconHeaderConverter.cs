@@ -1,4 +1,3 @@
-using HmiModel.DataTypes;
 using HmiModel.DIDO;
 using System;
 using System.Globalization;

@@ -1,7 +1,6 @@
 using System.Windows;
 using HmiView.UserControls.ParametersTemplates;
 using HmiViewModel;
-using HmiViewModel.Parameters;
 
 namespace HmiView.UserControls.Popups
 {

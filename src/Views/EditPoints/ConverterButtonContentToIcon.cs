@@ -1,5 +1,4 @@
 using HmiView.Converters;
-using HmiViewModel.Extra;
 using System.Windows;
 using System.Windows.Controls;
 

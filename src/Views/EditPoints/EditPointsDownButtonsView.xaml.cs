@@ -1,6 +1,5 @@
 using HmiModel.Point;
 using HmiView.Views.Popups;
-using HmiViewModel.Extra;
 using System.Runtime.Remoting.Messaging;
 using System.Windows.Controls;
 

@@ -1,5 +1,4 @@
 using HmiModel.Point;
-using HmiViewModel.Extra;
 using System.Windows;
 using System.Windows.Controls;
 

@@ -1,7 +1,5 @@
 using HmiModel.Menu;
 using HmiView.Views.Extra;
-using HmiViewModel.Extra;
-using HmiViewModel.ViewModelsBase;
 using System.Windows.Controls;
 
 namespace HmiView.Views.Menu

@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using HmiViewModel.Configurations.SecurityConfiguration;
 
 namespace HmiView.Views.Configurations.SecurityConfiguration
 {

@@ -2,11 +2,8 @@ using System;
 using System.Windows.Controls;
 using System.Globalization;
 using System.Windows;
-using HmiModel.CollectManagers;
 using HmiViewModel.Commands;
-using HmiViewModel.ViewModel;
 using HmiView.Converters;
-using HmiViewModel.Modules;
 
 namespace HmiView.UserControls.ParametersTemplates
 {

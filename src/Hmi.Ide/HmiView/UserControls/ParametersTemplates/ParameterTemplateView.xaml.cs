@@ -1,5 +1,4 @@
 using System.Text.RegularExpressions;
-using HmiModel.CollectManagers;
 using HmiView.Converters;
 using HmiViewModel;
 using HmiViewModel.Commands;

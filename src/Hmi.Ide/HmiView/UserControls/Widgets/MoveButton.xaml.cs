@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
 using HmiView.UserControls.Buttons;
-using HmiViewModel.Modules.ModuleFrames;
 
 namespace HmiView.UserControls.Widgets
 {

@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using HmiView.UserControls.Buttons;
 using HmiView.UserControls.Widgets.AccordionWidgets;
 using HmiViewModel;
-using HmiViewModel.Modules.ModuleFrames;
 
 namespace HmiView.UserControls.Widgets
 {

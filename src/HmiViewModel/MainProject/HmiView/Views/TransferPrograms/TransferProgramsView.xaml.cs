@@ -1,4 +1,3 @@
-using HmiModel.FileManager;
 using HmiViewModel.AddonManager;
 using HmiViewModel.ViewModels.TransferPrograms;
 using System.Windows;

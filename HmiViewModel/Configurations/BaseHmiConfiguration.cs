@@ -1,0 +1,30 @@
+namespace HmiViewModel.Configurations
+{
+    /// <summary>
+    /// A configuration of the HMI itself, kept by the configuration service under its name.
+    /// </summary>
+    public abstract class BaseHmiConfiguration
+    {
+        public abstract string Name { get; }
+    }
+
+    /// <summary>
+    /// The mouse pointer: shown or hidden.
+    /// </summary>
+    public class MouseConfiguration : BaseHmiConfiguration
+    {
+        public override string Name => nameof(MouseConfiguration);
+
+        public bool VisiblePointer { get; set; } = true;
+    }
+
+    /// <summary>
+    /// The main window: full screen or not.
+    /// </summary>
+    public class WindowConfiguration : BaseHmiConfiguration
+    {
+        public override string Name => nameof(WindowConfiguration);
+
+        public bool Fullscreen { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using HmiViewModel.BaseClasses;
+
+namespace HmiViewModel.ViewModels.ToolAndBaseSystem.BaseSystemCoordinate
+{
+    /// <summary>
+    /// The page of the base and user frames.
+    /// </summary>
+    public class BaseSystemCoordinateViewModel : BaseViewModel
+    {
+    }
+}
