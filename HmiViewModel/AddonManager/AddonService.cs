@@ -14,7 +14,9 @@ namespace HmiViewModel.AddonManager
         private static readonly Dictionary<string, object> _services = new Dictionary<string, object>();
         private static readonly Dictionary<Type, Func<string, object>> _factories = new Dictionary<Type, Func<string, object>>
         {
+            { typeof(IHmiControllersService), connection => new HmiControllersService() },
             { typeof(IConfigurationService), connection => new ConfigurationService(ConfigurationService.DefaultSettingsFile) },
+            { typeof(IConnectionService), connection => new ConnectionService(connection) },
         };
 
         /// <summary>

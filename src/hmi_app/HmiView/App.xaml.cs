@@ -69,6 +69,7 @@ namespace HmiView
         void IServiceObserver<IConnectionService, ConnectionInfo>.OnChange(ConnectionInfo values)
         {
             _startWindow.DataContext = values?.ApplicationViewModel;
+            _startWindow.ChangeVisibleContent(Visibility.Visible);
         }
 
         #endregion
