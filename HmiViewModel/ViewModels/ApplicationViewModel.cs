@@ -1,8 +1,11 @@
 using System;
+using System.Linq;
 using System.Windows.Input;
 using HmiViewModel.BaseClasses;
 using HmiViewModel.BaseViewModels.BaseViewModelInterfaces;
 using HmiViewModel.Commands;
+using HmiViewModel.ViewModels.InDevelopmentViews;
+using HmiViewModel.ViewModels.Menu;
 
 namespace HmiViewModel.ViewModels
 {
@@ -23,11 +26,13 @@ namespace HmiViewModel.ViewModels
     public class ApplicationViewModel : BaseViewModel, IMainViewModel
     {
         private ConnectionState _state = ConnectionState.Initializing;
+        private BasePageViewModel _currentPage;
 
         public ApplicationViewModel(string connection, Action reconnect)
         {
             Connection = connection;
             ReconnectCommand = new RelayCommand(reconnect);
+            MenuCommand = new RelayCommand(OpenMenu);
         }
 
         /// <summary>
@@ -59,5 +64,47 @@ namespace HmiViewModel.ViewModels
         /// Tries to connect again (the not-connected window's button).
         /// </summary>
         public ICommand ReconnectCommand { get; }
+
+        /// <summary>
+        /// Opens the menu (the upper menu's MenuButton).
+        /// </summary>
+        public ICommand MenuCommand { get; }
+
+        /// <summary>
+        /// The page shown in the work area.
+        /// </summary>
+        public BasePageViewModel CurrentPage
+        {
+            get { return _currentPage; }
+            set
+            {
+                if (SetProperty(ref _currentPage, value))
+                {
+                    OnPropertyChanged(nameof(DownButtons));
+                }
+            }
+        }
+
+        /// <summary>
+        /// The current page's down buttons.
+        /// </summary>
+        public object DownButtons => CurrentPage?.DownButtons;
+
+        public void OpenMenu()
+        {
+            CurrentPage = new MenuViewModel(this);
+        }
+
+        /// <summary>
+        /// Opens the page whose view model has that name; a page the HMI has no view for opens as in development.
+        /// </summary>
+        public void OpenPage(string viewModelName)
+        {
+            var type = typeof(ApplicationViewModel).Assembly.GetTypes()
+                .FirstOrDefault(t => t.Name == viewModelName && typeof(BasePageViewModel).IsAssignableFrom(t) && !t.IsAbstract);
+            CurrentPage = type == null
+                ? new InDevelopmentViewModel(this, viewModelName)
+                : (BasePageViewModel)Activator.CreateInstance(type, this);
+        }
     }
 }

@@ -5,7 +5,11 @@ namespace HmiViewModel.ViewModels.ToolAndBaseSystem.BaseSystemCoordinate
     /// <summary>
     /// The page of the base and user frames.
     /// </summary>
-    public class BaseSystemCoordinateViewModel : BaseViewModel
+    public class BaseSystemCoordinateViewModel : BasePageViewModel
     {
+        public BaseSystemCoordinateViewModel(ApplicationViewModel application)
+            : base(application)
+        {
+        }
     }
 }

@@ -1,0 +1,51 @@
+using System.Windows.Input;
+using HmiViewModel.Commands;
+using HmiViewModel.ViewModels;
+
+namespace HmiViewModel.BaseClasses
+{
+    /// <summary>
+    /// Base of the pages shown in the main window's work area: the header key, the way back to the menu and the down buttons.
+    /// </summary>
+    public abstract class BasePageViewModel : BaseViewModel
+    {
+        protected BasePageViewModel(ApplicationViewModel application)
+        {
+            Application = application;
+            BackCommand = new RelayCommand(application.OpenMenu);
+        }
+
+        public ApplicationViewModel Application { get; }
+
+        /// <summary>
+        /// The localization key of the page's header: the view model's name.
+        /// </summary>
+        public virtual string HeaderKey => GetType().Name;
+
+        /// <summary>
+        /// Returns to the menu.
+        /// </summary>
+        public ICommand BackCommand { get; }
+
+        /// <summary>
+        /// The view model of the page's down buttons; null when it has none.
+        /// </summary>
+        public virtual object DownButtons => null;
+    }
+
+    /// <summary>
+    /// A button of a down-buttons bar: its text and icon key, and what it does.
+    /// </summary>
+    public class DownButton
+    {
+        public DownButton(string content, ICommand command)
+        {
+            Content = content;
+            Command = command;
+        }
+
+        public string Content { get; }
+
+        public ICommand Command { get; }
+    }
+}

@@ -1,0 +1,15 @@
+using HmiViewModel.BaseClasses;
+
+namespace HmiViewModel.ViewModels.Configurations.SecurityConfiguration
+{
+    /// <summary>
+    /// The page of the controller's security configuration.
+    /// </summary>
+    public class SecurityConfigurationViewModel : BasePageViewModel
+    {
+        public SecurityConfigurationViewModel(ApplicationViewModel application)
+            : base(application)
+        {
+        }
+    }
+}
