@@ -284,7 +284,7 @@ namespace RobotController
             return _tasks.FirstOrDefault(t => t.Name == name);
         }
 
-        // Stops the program and switches the drives off; called under the lock. True when something changed.
+        // Stops the program and any jog and switches the drives off; called under the lock. True when something changed.
         private bool StopMotion()
         {
             bool changed = _state != ProgramState.Stopped || _drivesOn;
@@ -298,6 +298,8 @@ namespace RobotController
             }
             _state = ProgramState.Stopped;
             _drivesOn = false;
+            Array.Clear(_jog, 0, _jog.Length);
+            StopJogTimer();
             return changed;
         }
 
