@@ -27,6 +27,7 @@ namespace RobotController
         public Controller(ControllerSettings settings)
         {
             _settings = settings ?? new ControllerSettings();
+            PrepareDisks();
         }
 
         /// <summary>Raised when the connection to the HMI drops (restart, shutdown, switched off).</summary>
