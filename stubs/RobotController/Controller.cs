@@ -28,6 +28,7 @@ namespace RobotController
         {
             _settings = settings ?? new ControllerSettings();
             PrepareDisks();
+            SeedConfigurations();
         }
 
         /// <summary>Raised when the connection to the HMI drops (restart, shutdown, switched off).</summary>
