@@ -27,6 +27,8 @@ namespace RobotController
         public Controller(ControllerSettings settings)
         {
             _settings = settings ?? new ControllerSettings();
+            PrepareDisks();
+            SeedConfigurations();
         }
 
         /// <summary>Raised when the connection to the HMI drops (restart, shutdown, switched off).</summary>
