@@ -34,11 +34,22 @@ namespace HmiViewModel.AddonManager
                 var key = connection + "|" + typeof(T).FullName;
                 if (!_services.TryGetValue(key, out var service))
                 {
-                    service = _factories[typeof(T)](connection);
+                    service = _factories.TryGetValue(typeof(T), out var factory) ? factory(connection) : Create(typeof(T), connection);
                     _services[key] = service;
                 }
                 return (T)service;
             }
+        }
+
+        /// <summary>
+        /// Creates the class of this assembly that implements the service, with the connection's name when its constructor takes it.
+        /// </summary>
+        private static object Create(Type service, string connection)
+        {
+            var type = Array.Find(typeof(AddonService).Assembly.GetTypes(), t => !t.IsAbstract && service.IsAssignableFrom(t));
+            return type.GetConstructor(new[] { typeof(string) }) != null
+                ? Activator.CreateInstance(type, connection)
+                : Activator.CreateInstance(type);
         }
     }
 }

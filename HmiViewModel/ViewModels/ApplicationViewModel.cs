@@ -21,9 +21,10 @@ namespace HmiViewModel.ViewModels
     }
 
     /// <summary>
-    /// The view model of the main window.
+    /// The view model of the main window: the connection's state, the current page, and (in its other parts)
+    /// the upper menu's state, the message box and the popups.
     /// </summary>
-    public class ApplicationViewModel : BaseViewModel, IMainViewModel
+    public partial class ApplicationViewModel : BaseViewModel, IMainViewModel
     {
         private ConnectionState _state = ConnectionState.Initializing;
         private BasePageViewModel _currentPage;
