@@ -18,12 +18,6 @@ namespace HmiView.UserControls.Panels
 
     #region WrapPanelWithCacheContainerV2
 
-    internal enum OrientationEnum
-    {
-        Vertical,
-        Horizontal,
-    }
-
     #endregion
 
     #region WrapPanelWithCacheContainerV3
