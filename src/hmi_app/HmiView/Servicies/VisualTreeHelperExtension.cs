@@ -57,7 +57,7 @@ namespace HmiView
             return children;
         }
 
-         internal static T GetVisualChild<T, P>(P templatedParent)
+         internal static T GetVisualChild<T, P>(this P templatedParent)
              where T : FrameworkElement
             where P : FrameworkElement
         {
