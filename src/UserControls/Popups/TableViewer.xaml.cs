@@ -1,7 +1,4 @@
 using System.Windows;
-using HmiView.Services;
-using HmiView.Services.IService;
-using HmiView.Services.ServiceManagers;
 
 
 namespace HmiView.UserControls.Popups

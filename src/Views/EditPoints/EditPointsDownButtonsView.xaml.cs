@@ -1,5 +1,4 @@
 using HmiModel.Point;
-using HmiView.Views.Popups;
 using HmiViewModel.Extra;
 using System.Runtime.Remoting.Messaging;
 using System.Windows.Controls;

@@ -1,5 +1,4 @@
 using HmiModel.Menu;
-using HmiView.Views.Extra;
 using HmiViewModel.Extra;
 using HmiViewModel.ViewModelsBase;
 using System.Windows.Controls;

@@ -1,4 +1,3 @@
-using HmiView.Extensions;
 using HmiView.UserControls.CustomTextBox;
 using HmiViewModel.HelpfulClasses;
 

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Input;
-using HmiView.UserControls.Popup;
 
 namespace HmiView.UserControls.MessageBox
 {

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using HmiView.UserControls.Buttons;
-using HmiView.UserControls.Widgets.AccordionWidgets;
 using HmiViewModel;
 using HmiViewModel.Modules.ModuleFrames;
 
