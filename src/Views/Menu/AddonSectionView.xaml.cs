@@ -1,6 +1,4 @@
 using HmiModel.Menu;
-using HmiViewModel.Extra;
-using HmiViewModel.ViewModelsBase;
 using System.Windows.Controls;
 
 namespace HmiView.Views.Menu

@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using HmiView.UserControls.Buttons;
 using HmiViewModel;
-using HmiViewModel.Modules.ModuleFrames;
 
 namespace HmiView.UserControls.Widgets
 {
