@@ -1,5 +1,4 @@
 using HmiModel.Menu;
-using HmiView.Views.Extra;
 using System.Windows.Controls;
 
 namespace HmiView.Views.Menu
