@@ -46,7 +46,7 @@ namespace HmiView.Tests
         [Fact]
         public void EveryViewModelMapsToAViewOfTheHmiViewAssembly()
         {
-            var views = ReadTypeNames(Path.Combine(AppContext.BaseDirectory, "HmiView.dll"));
+            var views = ReadTypeNames(Path.Combine(AppContext.BaseDirectory, "HmiView.exe"));
             var viewModels = typeof(ApplicationViewModel).Assembly.GetTypes()
                 .Where(t => !t.IsAbstract && t.Name.EndsWith("ViewModel") && t != typeof(ApplicationViewModel)
                             && (typeof(BasePageViewModel).IsAssignableFrom(t) || t.Name.Contains("DownButtons")));
