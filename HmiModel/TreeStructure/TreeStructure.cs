@@ -4,9 +4,9 @@ using HmiModel.Point;
 namespace HmiModel.TreeStructure
 {
     /// <summary>
-    /// A file in a tree of a disk.
+    /// A file or folder in a tree of a disk.
     /// </summary>
-    public class FileElement : TreeItemViewModel
+    public abstract class DiskElement : TreeItemViewModel
     {
         public string Name { get; set; }
 
@@ -26,9 +26,16 @@ namespace HmiModel.TreeStructure
     }
 
     /// <summary>
+    /// A file in a tree of a disk.
+    /// </summary>
+    public class FileElement : DiskElement
+    {
+    }
+
+    /// <summary>
     /// A folder in a tree of a disk; its children are folders and files.
     /// </summary>
-    public class Tree : FileElement
+    public class Tree : DiskElement
     {
     }
 
