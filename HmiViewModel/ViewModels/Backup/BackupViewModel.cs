@@ -1,4 +1,11 @@
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Windows.Input;
+using HmiModel.TreeStructure;
+using HmiViewModel.AddonManager;
 using HmiViewModel.BaseClasses;
+using HmiViewModel.Commands;
+using HmiViewModel.Services;
 
 namespace HmiViewModel.ViewModels.Backup
 {
@@ -7,9 +14,69 @@ namespace HmiViewModel.ViewModels.Backup
     /// </summary>
     public class BackupViewModel : BasePageViewModel
     {
+        private readonly IProgramsService _service;
+        private DiskElement _selectedBackup;
+
         public BackupViewModel(ApplicationViewModel application)
             : base(application)
         {
+            _service = AddonService.GetService<IProgramsService>(application.Connection);
+            CreateBackupCommand = new RelayCommand(CreateBackup);
+            RestoreCommand = new RelayCommand(() => Restore(SelectedBackup));
+            Reload();
+        }
+
+        /// <summary>
+        /// The backups on the USB disk, oldest first.
+        /// </summary>
+        public ObservableCollection<DiskElement> Backups { get; } = new ObservableCollection<DiskElement>();
+
+        public DiskElement SelectedBackup
+        {
+            get { return _selectedBackup; }
+            set { SetProperty(ref _selectedBackup, value); }
+        }
+
+        public ICommand CreateBackupCommand { get; }
+
+        public ICommand RestoreCommand { get; }
+
+        /// <summary>
+        /// Makes a backup; it is added to the list and selected.
+        /// </summary>
+        public void CreateBackup()
+        {
+            var name = _service.Backup();
+            Reload();
+            if (name == null)
+            {
+                Application.ShowMessage("ErrorCantCopiedFiles");
+            }
+            SelectedBackup = Backups.FirstOrDefault(b => b.Name == name);
+        }
+
+        /// <summary>
+        /// Replaces the controller disk's content with a backup.
+        /// </summary>
+        public void Restore(DiskElement backup)
+        {
+            if (backup == null)
+            {
+                Application.ShowMessage("NotSelectedBackupFile");
+            }
+            else if (!_service.Restore(backup.Name))
+            {
+                Application.ShowMessage("ErrorCantCopiedFiles");
+            }
+        }
+
+        private void Reload()
+        {
+            Backups.Clear();
+            foreach (var backup in _service.GetBackups())
+            {
+                Backups.Add(backup);
+            }
         }
     }
 }
