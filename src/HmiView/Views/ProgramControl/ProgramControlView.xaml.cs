@@ -12,6 +12,13 @@ namespace HmiView.Views.ProgramControl
         public ProgramControlView()
         {
             InitializeComponent();
+            ProgramLines.SelectionChanged += (sender, e) =>
+            {
+                if (ProgramLines.SelectedItem != null)
+                {
+                    ProgramLines.ScrollIntoView(ProgramLines.SelectedItem);
+                }
+            };
         }
     }
 
