@@ -1,0 +1,196 @@
+using System.IO;
+using System.Linq;
+using HmiModel.Folder;
+using HmiModel.RobotTask;
+using HmiModel.TreeStructure;
+using HmiViewModel.BaseClasses;
+using HmiViewModel.ViewModels.Backup;
+using HmiViewModel.ViewModels.FileExplorer;
+using HmiViewModel.ViewModels.ProgramControl;
+using HmiViewModel.ViewModels.RobotTasks;
+using HmiViewModel.ViewModels.TransferPrograms;
+using Xunit;
+
+namespace HmiView.Tests
+{
+    public class FilesProgramsTasksTests
+    {
+        [Fact]
+        public void ExplorerListsAFolderAndCreatesCopiesAndDeletesOnTheDisks()
+        {
+            var c = new TestConnection();
+            var page = Open<FileExplorerViewModel>(c);
+            var browser = page.Browser;
+            Assert.Equal(new[] { "Controller", "USB" }, browser.Items.Select(i => i.Name));
+
+            browser.Open(browser.Items[0]);
+            Assert.Equal(new[] { "programs", "main.py" }, browser.Items.Select(i => i.Name));
+            Assert.IsType<TreeOfFolders>(browser.Items[0]);
+            Assert.Equal(new FileInfo(Disk(c, "main.py")).Length, Assert.IsType<FileAttribute>(browser.Items[1]).Size);
+
+            page.CreateFolder("work");
+            Assert.True(Directory.Exists(Disk(c, "work")));
+            browser.SelectedItem = browser.Items.Single(i => i.Name == "main.py");
+            page.Copy();
+            browser.Up();
+            browser.Open(browser.Items.Single(i => i.Name == "USB"));
+            page.Paste();
+            Assert.Equal("main.py", Assert.Single(browser.Items).Name);
+            Assert.Equal(File.ReadAllText(Disk(c, "main.py")), File.ReadAllText(Path.Combine(c.Folder, "Usb", "main.py")));
+
+            browser.Up();
+            browser.Open(browser.Items[0]);
+            page.Delete(browser.Items.Single(i => i.Name == "work"));
+            Assert.False(Directory.Exists(Disk(c, "work")));
+            Assert.DoesNotContain(browser.Items, i => i.Name == "work");
+        }
+
+        [Fact]
+        public void TransferCopiesTheChosenProgramsIntoTheChosenUsbFolder()
+        {
+            var c = new TestConnection();
+            File.WriteAllText(Disk(c, "programs/weld.py"), "weld()");
+            File.WriteAllText(Disk(c, "programs/paint.py"), "paint()");
+            Directory.CreateDirectory(Path.Combine(c.Folder, "Usb", "saved"));
+            var page = Open<TransferProgramsViewModel>(c);
+            var programs = page.SourceTree[0].Children.OfType<Tree>().Single().Children;
+
+            page.ChooseProgramCommand.Execute(page.SourceTree[0].Children.OfType<FileElement>().Single());
+            page.ChooseProgramCommand.Execute(programs.Single(p => ((FileElement)p).Name == "weld.py"));
+            page.ChooseProgramCommand.Execute(programs.Single(p => ((FileElement)p).Name == "paint.py"));
+            page.ChooseProgramCommand.Execute(programs.Single(p => ((FileElement)p).Name == "paint.py"));
+            page.ChooseFolderCommand.Execute(page.TargetTree[0].Children.Single());
+            ((TransferProgramsDownButtonsViewModel)page.DownButtons).ButtonCollection.Single(b => b.Content == "ButCopy").Command.Execute(null);
+
+            var saved = Path.Combine(c.Folder, "Usb", "saved");
+            Assert.Equal(new[] { "main.py", "weld.py" }, Directory.GetFiles(saved).Select(Path.GetFileName).OrderBy(n => n));
+            Assert.Equal("weld()", File.ReadAllText(Path.Combine(saved, "weld.py")));
+
+            page.ChangeDirection();
+            Assert.Equal("USB", page.SourceTree[0].Name);
+            Assert.Equal(2, page.SourceTree[0].Children.Single().Children.Count);
+        }
+
+        [Fact]
+        public void BackupMadeAndRestoredGivesBackTheSameFiles()
+        {
+            var c = new TestConnection();
+            var original = File.ReadAllText(Disk(c, "main.py"));
+            var page = Open<BackupViewModel>(c);
+
+            page.CreateBackup();
+            Assert.Same(Assert.Single(page.Backups), page.SelectedBackup);
+            Assert.True(File.Exists(Path.Combine(c.Folder, "Usb", "Backups", page.SelectedBackup.Name, "main.py")));
+
+            File.WriteAllText(Disk(c, "main.py"), "changed");
+            File.WriteAllText(Disk(c, "extra.py"), "");
+            Directory.Delete(Disk(c, "programs"));
+            page.RestoreCommand.Execute(null);
+
+            Assert.Equal(original, File.ReadAllText(Disk(c, "main.py")));
+            Assert.False(File.Exists(Disk(c, "extra.py")));
+            Assert.True(Directory.Exists(Disk(c, "programs")));
+        }
+
+        [Fact]
+        public void ProgramShowsItsLinesAndItsClassesAndMethodsWithTheirLines()
+        {
+            var c = new TestConnection();
+            File.WriteAllLines(Disk(c, "programs/tool.py"), new[]
+            {
+                "def helper():", "    pass", "# class Hidden:", "class Tool(Base):", "    def open(self):", "        pass",
+                "    def close(self):", "        pass", "def main():", "    Tool().open()"
+            });
+            var page = Open<ProgramControlViewModel>(c);
+
+            page.Open("programs/tool.py");
+
+            Assert.Equal(10, page.Lines.Count);
+            Assert.Equal("# class Hidden:", page.Lines[2].Text);
+            Assert.Equal(new[] { "helper 1 Method", "Tool 4 Class", "main 9 Method" },
+                page.Structure.Select(s => s.Text + " " + s.NumberLine + " " + s.TypeString));
+            Assert.Equal(new[] { "open 5", "close 7" }, page.Structure[1].Children.Cast<StringText>().Select(m => m.Text + " " + m.NumberLine));
+            page.GoToCommand.Execute(page.Structure[1].Children[1]);
+            Assert.Equal(7, page.SelectedLine.Number);
+        }
+
+        [Fact]
+        public void SearchCountsTheMatchesAndGoesForwardAndBackRound()
+        {
+            var c = new TestConnection();
+            var page = Open<ProgramControlViewModel>(c);
+            page.Open("main.py");
+
+            page.Find("robot");
+
+            Assert.Equal(8, page.CountFind);
+            Assert.Equal((1, 1), (page.ActiveFind, page.SelectedLine.Number));
+            page.MoveFind(1);
+            page.MoveFind(1);
+            page.MoveFind(1);
+            Assert.Equal((4, 6), (page.ActiveFind, page.SelectedLine.Number));
+            Assert.Equal((2, 21), (page.FoundLine.ActiveFind, page.FoundLine.FindIndex));
+            page.MoveFind(-1);
+            Assert.Equal((1, 13), (page.FoundLine.ActiveFind, page.FoundLine.FindIndex));
+            page.MoveFind(-1);
+            page.MoveFind(-1);
+            page.MoveFind(-1);
+            Assert.Equal((8, 14), (page.ActiveFind, page.SelectedLine.Number));
+            Assert.Equal((0, -1), (page.Lines[5].ActiveFind, page.Lines[5].FindIndex));
+            page.FindWordCommand.Execute("missing");
+            Assert.Equal((0, 0), (page.CountFind, page.ActiveFind));
+            Assert.Null(page.FoundLine);
+        }
+
+        [Fact]
+        public void MainProgramChosenInTheFileListIsTheOneStartRuns()
+        {
+            var c = new TestConnection();
+            var page = Open<RobotTasksViewModel>(c);
+            page.SelectedTask = page.Tasks.Single(t => t.Kind == RobotTaskKind.MainTask);
+
+            page.ChooseFile();
+            Assert.IsType<ExplorerDownButtonsViewModel>(c.App.DownButtons);
+            page.Files.SelectedItem = page.Files.Items.Single(i => i.Name == "main.py");
+            page.ChooseProgram();
+
+            Assert.IsType<RobotTasksDownButtonsViewModel>(c.App.DownButtons);
+            Assert.Equal("main.py", page.SelectedTask.Program);
+            c.Controller.DrivesOn = true;
+            Assert.True(c.Controller.StartProgram());
+            Assert.Contains(c.Controller.Log, r => r.Text == "Program main.py started");
+            Assert.True(page.SelectedTask.IsRunning);
+        }
+
+        [Fact]
+        public void BackgroundTaskGetsItsProgramFromASubfolderAndStartsAndStops()
+        {
+            var c = new TestConnection();
+            File.WriteAllText(Disk(c, "programs/monitor.py"), "");
+            var page = Open<RobotTasksViewModel>(c);
+            page.SelectedTask = page.Tasks.Single(t => t.Kind == RobotTaskKind.BackgroundTask);
+
+            page.ChooseFile();
+            page.Files.Open(page.Files.Items.Single(i => i.Name == "programs"));
+            page.Files.SelectedItem = Assert.Single(page.Files.Items);
+            page.ChooseProgram();
+            page.StartTask();
+
+            Assert.Equal("programs/monitor.py", page.SelectedTask.Program);
+            Assert.True(page.SelectedTask.IsRunning);
+            page.StopTask();
+            Assert.False(c.Controller.Tasks.Single(t => t.Name == page.SelectedTask.Name).IsRunning);
+        }
+
+        private static T Open<T>(TestConnection c) where T : BasePageViewModel
+        {
+            c.App.OpenPage(typeof(T).Name);
+            return Assert.IsType<T>(c.App.CurrentPage);
+        }
+
+        private static string Disk(TestConnection c, string path)
+        {
+            return Path.Combine(c.Folder, "Disk", path);
+        }
+    }
+}
