@@ -57,6 +57,7 @@ namespace HmiView.Attachments
                 listBox.Dispatcher.BeginInvoke(DispatcherPriority.ApplicationIdle,
                (DispatcherOperationCallback)((arg) =>
                {
+                   listBox.ScrollToItem(clickedItem, LocationScrolling.Edge);
                    return null;
                }), null);
             }

@@ -39,7 +39,7 @@ namespace HmiView.Attachments
                     double ratio = currentPoint.X / track.ActualWidth;
 
                     if (ratio > 0 && ratio < 1)
-                        slider.Value = ratio * slider.Maximum;
+                        slider.Value = slider.Minimum + ratio * (slider.Maximum - slider.Minimum);
                     else if (ratio > 1)
                         slider.Value = slider.Maximum;
                     else if (ratio < 0)
@@ -65,7 +65,7 @@ namespace HmiView.Attachments
                     if (ratio > 0 && ratio < 1)
                     {
                         slider.AddHandler(UIElement.MouseMoveEvent, _mouseMoveHandler, false);
-                        slider.Value = ratio * slider.Maximum;
+                        slider.Value = slider.Minimum + ratio * (slider.Maximum - slider.Minimum);
                         slider.CaptureMouse();
                     }
                 }

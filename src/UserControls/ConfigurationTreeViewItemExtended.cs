@@ -46,7 +46,7 @@ namespace HmiView.UserControls
         }
 
         DependencyObject obj = this;
-        if (ParentItemsControl is ConfigurationTreeViewExtended)
+        if (!(ParentItemsControl is ConfigurationTreeViewExtended))
         {
           do
           {

@@ -62,9 +62,9 @@ namespace HmiView.Converters {
       var str = new string(value.Reverse().ToArray());
       var resstr = "";
       for (var i = 0; i < str.Length; i++) {
-        if ((i + 1) % 8 == 0) {
+        if ((i + 1) % 8 == 0 && i + 1 < str.Length) {
           resstr += str[i] + "\n";
-        } else if ((i + 1) % 4 == 0) {
+        } else if ((i + 1) % 4 == 0 && i + 1 < str.Length) {
           resstr += str[i] + " ";
         } else {
           resstr += str[i];

@@ -9,7 +9,7 @@ namespace HmiView.Converters {
       var leftPartOfExpression = 0.0;
       var rightPartOfExpression = 0.0;
       if (values.Length == 2) {
-        if (values.All(x => x != null) && double.TryParse(values[0].ToString(), NumberStyles.Number, NumberFormatInfo.InvariantInfo, out leftPartOfExpression) && double.TryParse(values[1].ToString(), NumberStyles.Number, NumberFormatInfo.InvariantInfo, out rightPartOfExpression)) {
+        if (values.All(x => x != null) && double.TryParse(string.Format(CultureInfo.InvariantCulture, "{0}", values[0]), NumberStyles.Number, NumberFormatInfo.InvariantInfo, out leftPartOfExpression) && double.TryParse(string.Format(CultureInfo.InvariantCulture, "{0}", values[1]), NumberStyles.Number, NumberFormatInfo.InvariantInfo, out rightPartOfExpression)) {
           result = leftPartOfExpression > rightPartOfExpression;
         }
       }

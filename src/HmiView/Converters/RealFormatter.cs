@@ -16,7 +16,7 @@ namespace HmiView.Converters {
       var isNegative = strWithoutExp[0] == '-';
       if (isNegative) {
         strWithoutExp = strWithoutExp.Remove(0, 1);
-        result = strWithoutExp;
+        result = result.Remove(0, 1);
       }
 
       if (_regExp.IsMatch(result)) {
@@ -35,7 +35,7 @@ namespace HmiView.Converters {
             dotDel -= ints[1].Length;
           }
 
-          strWithoutExp += new string('0', dotDel);
+          strWithoutExp += new string('0', Math.Max(dotDel, 0));
           if (_splitters.Replace(strWithoutExp, "").Length > indexDot + expInt) {
             result = _splitters.Replace(strWithoutExp, "").Insert(indexDot + expInt, ".");
           }
@@ -71,7 +71,7 @@ namespace HmiView.Converters {
         if (intPart.Length < 12) {
           if (intPart != "0") {
             result = new string(result.Take(isNegative ? 11 : 12).ToArray());
-            if (result.LastOrDefault() == '.' || result.LastOrDefault() == '.') {
+            if (result.LastOrDefault() == '.' || result.LastOrDefault() == ',') {
               result = result.Remove(result.Length - 1);
             }
           } else {

@@ -9,7 +9,7 @@ namespace HmiView.Converters {
       if (values != null && values.Length == 2) {
         var height = 0f;
         var actualHeight = 0f;
-        if (float.TryParse(values[0].ToString(), NumberStyles.Float, NumberFormatInfo.InvariantInfo, out height) && float.TryParse(values[1].ToString(), NumberStyles.Float, NumberFormatInfo.InvariantInfo, out actualHeight)) {
+        if (float.TryParse(string.Format(CultureInfo.InvariantCulture, "{0}", values[0]), NumberStyles.Float, NumberFormatInfo.InvariantInfo, out height) && float.TryParse(string.Format(CultureInfo.InvariantCulture, "{0}", values[1]), NumberStyles.Float, NumberFormatInfo.InvariantInfo, out actualHeight)) {
           if (height != 0) {
             ratio = actualHeight * (actualHeight / height);
             if (Single.IsInfinity(ratio)) {

@@ -29,7 +29,7 @@ namespace HmiView.Localization
         /// </summary>
         public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
-            if (values == null || values.Length < 2)
+            if (values == null || values.Length < 3)
                 return null;
 
             if (values[1] == DependencyProperty.UnsetValue)

@@ -32,7 +32,7 @@ namespace HmiView.UserControls
             DependencyProperty.Register("CommandAfterSelection", typeof(ICommand), typeof(PopupWithList),
                 new PropertyMetadata(null, OnChangeCommandAfterSelection));
 
-        public static readonly DependencyProperty IsNeedLocalizeItemsProperty =
+        public static readonly DependencyProperty IsCustomItemTemplatesProperty =
            DependencyProperty.Register("IsCustomItemTemplates", typeof(bool), typeof(PopupWithList),
                new PropertyMetadata(false, OnChangeIsNeedLocalizeItems));
 
@@ -140,8 +140,8 @@ namespace HmiView.UserControls
         /// </summary>
         public bool IsCustomItemTemplates
         {
-            get { return (bool)GetValue(IsNeedLocalizeItemsProperty); }
-            set { SetValue(IsNeedLocalizeItemsProperty, value); }
+            get { return (bool)GetValue(IsCustomItemTemplatesProperty); }
+            set { SetValue(IsCustomItemTemplatesProperty, value); }
         }
 
         private static void OnChangeIsNeedLocalizeItems(DependencyObject d, DependencyPropertyChangedEventArgs e)

@@ -324,7 +324,7 @@ namespace HmiView.UserControls
                 // #sss $$$  += -=
                 #region Паттерны
                 // Регуляное выражение для парсинга питона
-                const string local_var_stack_pattern = @"(\d*[\p{Ll}]\w*)";
+                const string local_var_stack_pattern = @"(\d*[\p{L}_]\w*)";
                 // Символы, например ".", "[" и т.п.
                 const string name_function_pattern = @"(\[|\]|\{|\}|\(|\)|\,|\:|\;|\.|\*|\!|\@|\$|\%|\^|\&)";
                 // Знак "#" и комментарии между ''' и '''
@@ -334,7 +334,7 @@ namespace HmiView.UserControls
                 // элементы между кавычек, например "word" и '1dfone'
                 const string exchange_functions_command_pattern = "(\"[^\"\\\\]*(?:\\\\.[^\"\\\\]*)*\")|('[^'\\\\]*(?:\\\\.[^'\\\\]*)*')";
                 // Символы с '=' и без '=': [ +=; += ]; [+-|?"|]
-                const string operators_pattern = @"((\-\=)|(\+\=)|\>|\<|\=)|[+-|?""|]";
+                const string operators_pattern = @"((\-\=)|(\+\=)|\>|\<|\=)|[+\-|?""|]|\S";
                 const string space = @"\s*";
                 #endregion
                 Text = string.Empty;
@@ -450,7 +450,7 @@ namespace HmiView.UserControls
         private bool CheckHighlightWord(Match match, string newText, Brush defaultBrush)
         {
             var isKeyword = false;
-            string findWord = Regex.Replace(HighlightWordFind ?? "", SERVICE_CHAR, @"\$&");
+            string findWord = Regex.Escape(HighlightWordFind ?? "");
 
             if (string.IsNullOrWhiteSpace(findWord) || !CanHighlight)
                 return isKeyword;
@@ -462,7 +462,7 @@ namespace HmiView.UserControls
             var matches = Regex.Matches(newText, findWord, RegexOptions.IgnoreCase)
                 .OfType<Match>()
                 .Where(x => (x.Index >= match.Index && x.Index < match.Index + match.Length)
-                || x.Index + x.Length > match.Index && !(x.Index + x.Length > match.Index + match.Length)).ToList();
+                || x.Index + x.Length > match.Index && x.Index < match.Index).ToList();
 
             var dict = new Dictionary<Tuple<int, int>, bool>();
             foreach (var m in matches)

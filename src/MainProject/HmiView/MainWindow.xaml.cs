@@ -190,7 +190,7 @@ namespace HmiView
                 dialog.Open();
                 return;
             }
-            window._connectedWindow?.Close();
+            window._connectedWindow?.CloseWindow();
             window._connectedWindow = null;
         }
 

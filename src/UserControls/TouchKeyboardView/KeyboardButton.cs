@@ -22,14 +22,6 @@ namespace HmiView.UserControls.TouchKeyboardView
             new PropertyMetadata(null)
         );
 
-        public static readonly DependencyProperty IsPressedProperty = DependencyProperty.Register
-        (
-            "IsPressed",
-            typeof(bool),
-            typeof(KeyboardButton),
-            new PropertyMetadata(false)
-       );
-
         public bool IsEnterButton
         {
             get { return (bool)GetValue(IsEnterButtonProperty); }
@@ -43,12 +35,6 @@ namespace HmiView.UserControls.TouchKeyboardView
         {
             get { return (ICommand)GetValue(UnPressedCommandProperty); }
             set { SetValue(UnPressedCommandProperty, value); }
-        }
-
-        public bool IsPressed
-        {
-            get { return (bool)GetValue(IsPressedProperty); }
-            set { SetValue(IsPressedProperty, value); }
         }
 
         public KeyboardButton()

@@ -84,6 +84,8 @@ namespace HmiView.UserControls.Animation
 
             AnimateContent.RenderTransform = scale;
             AnimateContent.RenderTransformOrigin = new Point(0.5, 0.5);
+            if (AnimateContent.FindName("ScaleTransformAnimation") != null)
+                AnimateContent.UnregisterName("ScaleTransformAnimation");
             AnimateContent.RegisterName("ScaleTransformAnimation", scale);
 
             DoubleAnimationUsingKeyFrames animationX = new DoubleAnimationUsingKeyFrames();
@@ -114,12 +116,12 @@ namespace HmiView.UserControls.Animation
                 }
 
                 animationX.KeyFrames.Add(new
-                    EasingDoubleKeyFrame(Scale / CountFrames, KeyTime.FromPercent((1d / (CountFrames + 1)))));
+                    EasingDoubleKeyFrame(Scale * i / CountFrames, KeyTime.FromPercent(((double)i / (CountFrames + 1)))));
                 animationY.KeyFrames.Add(new
-                    EasingDoubleKeyFrame(Scale / CountFrames, KeyTime.FromPercent((1d / (CountFrames + 1)))));
+                    EasingDoubleKeyFrame(Scale * i / CountFrames, KeyTime.FromPercent(((double)i / (CountFrames + 1)))));
 
                 animationOpacity.KeyFrames.Add(new
-                     EasingDoubleKeyFrame((0.5 / CountFrames), KeyTime.FromPercent((1d / (CountFrames + 1)))));
+                     EasingDoubleKeyFrame((0.5 * i / CountFrames), KeyTime.FromPercent(((double)i / (CountFrames + 1)))));
             }
 
             animationX.RepeatBehavior = RepeatBehavior.Forever;

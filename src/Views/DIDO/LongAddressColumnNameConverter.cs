@@ -14,7 +14,7 @@ namespace HmiView.Views.DIDO
         {
             int deltaLength = value.Length - 8;
             double result = 108;
-            while (deltaLength > 0)
+            while (deltaLength > 0 && result > 10)
             {
                 deltaLength -= 2;
                 result -= 10;

@@ -41,7 +41,7 @@ namespace HmiView.Views.GlobalVariables
                     val = arrayValuesString[i];
 
                     if (Double.TryParse(arrayValuesString[i], NumberStyles.Float, NumberFormatInfo.InvariantInfo, out tmp))
-                        if (Double.TryParse(tmp.ToString("0." + new string('#', 339)), NumberStyles.Float, NumberFormatInfo.InvariantInfo, out tmp))
+                        if (Double.TryParse(tmp.ToString("0." + new string('#', 339), NumberFormatInfo.InvariantInfo), NumberStyles.Float, NumberFormatInfo.InvariantInfo, out tmp))
                             val = tmp.ToString("0.##", NumberFormatInfo.InvariantInfo);
 
 
@@ -92,7 +92,7 @@ namespace HmiView.Views.GlobalVariables
                 case ParamType.MatrixInt:
                     {
                         var arrayValues = stringValue?.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries) ?? new string[0];
-                        if (arrayValues.Length > 9)
+                        if (arrayValues.Length > 10)
                         {
                             retValue = arrayValues.Take(10).Aggregate((x, y) => x + " " + y);
                             retValue += "...";

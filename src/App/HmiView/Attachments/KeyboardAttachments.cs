@@ -132,8 +132,10 @@ namespace HmiView.Attachments
         private static void OnEnterDown(object sender, KeyEventArgs e)
         {
             if (e.Key == Key.Enter)
+            {
                 GetEnterCommand((DependencyObject)sender).Execute(GetEnterCommandParameter((DependencyObject)sender));
-            e.Handled = true;
+                e.Handled = true;
+            }
         }
 
         public static readonly DependencyProperty EnterCommandParameterProperty =

@@ -19,13 +19,13 @@ namespace HmiView.Styles.ScrollBarStyle
             set => SetValue(OffsetProperty, value);
         }
 
-        public static readonly DependencyProperty DestionationProperty =
+        public static readonly DependencyProperty DestinationProperty =
             DependencyProperty.Register("Destination", typeof(DestinationButton), typeof(ScrollButton), new PropertyMetadata(DestinationButton.Up));
 
         public DestinationButton Destination
         {
-            get => (DestinationButton)GetValue(DestionationProperty);
-            set => SetValue(DestionationProperty, value);
+            get => (DestinationButton)GetValue(DestinationProperty);
+            set => SetValue(DestinationProperty, value);
         }
 
         public static readonly DependencyProperty IsPercentScrollProperty =

@@ -72,13 +72,13 @@ namespace HmiView.UserControls.Panels
                 double x = 0, y = 0;
                 foreach (UIElement element in InternalChildren)
                 {       
-                    if (y != 0)
-                    {
-                        y += VerticalMarginBetweenItems;
-                    }            
                     x = Math.Ceiling(GetColumn(element)*ItemSiz.Width);                          
                     if (GetColumn(element) == colInd)
                     { //проверка
+                        if (y != 0)
+                        {
+                            y += VerticalMarginBetweenItems;
+                        }            
 
                         if (colInd != 0)
                         {

@@ -220,6 +220,7 @@ namespace HmiView.UserControls.Panels
                         return finalSize;
                     }
 
+                    visibleItems.Add(item);
                     width = finalSize.Width;
                     height = item.DesiredSize.Height;
                     rect = new Rect(currentX, currentY, width, height);

@@ -16,7 +16,7 @@ namespace HmiView.UserControls.Panels
             DependencyProperty.Register("MaxWidthItem",
                 typeof(double),
                 typeof(UniformGridFilled),
-                new PropertyMetadata(0d));
+                new PropertyMetadata(double.PositiveInfinity));
 
         public double MinWidthItem
         {

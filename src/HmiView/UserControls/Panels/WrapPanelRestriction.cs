@@ -120,12 +120,12 @@ namespace HmiView.UserControls.Panels
                     }
                 }                
                
-                element.Arrange(new Rect(width, height, element.DesiredSize.Width, element.DesiredSize.Height));
-
                 if ((MaxColumns !=-1 && column >= MaxColumns) || (MaxRows != -1 && line >= MaxRows))
                 {
                     break;
                 }
+                element.Arrange(new Rect(width, height, element.DesiredSize.Width, element.DesiredSize.Height));
+
                 width += element.DesiredSize.Width;
                 column++;               
             }

@@ -65,7 +65,7 @@ namespace HmiView.UserControls
         private static readonly string _string = @"(""[^""\\]*(?:\\.[^""\\]*)*"")|('[^'\\]*(?:\\.[^'\\]*)*')";
         private static readonly string _numbers = @"(?<!\w)([+-]?(\d+(\.\d*)?)|(\.\d+))(?!\w)";
         private static readonly string _symbol = @"(\[|\]|\{|\}|\(|\)|\,|\:|\;|\.|\*|\!|\@|\$|\%|\^|\&)";
-        private static readonly string _unar = @"((\-\=)|(\+\=)|\>|\<|\=)|[+-|?""|]";
+        private static readonly string _unar = @"((\-\=)|(\+\=)|\>|\<|\=)|[+\-|?""|]";
         private static readonly string _space = @"\s";
 
         public TextBlockProgramString()
@@ -829,7 +829,7 @@ namespace HmiView.UserControls
                 var linesAgo = GetLines(formattedText, index, out lineOffset);
 
                 var firstFt = new FormattedText(
-                    GetText().Substring(0, index - linesAgo),
+                    GetText().Substring(linesAgo, index - linesAgo),
                     Thread.CurrentThread.CurrentCulture,
                     FlowDirection,
                     typeFace,
@@ -837,7 +837,7 @@ namespace HmiView.UserControls
                     Foreground);
 
                 var secondFt = new FormattedText(
-                    GetText().Substring(0, index - linesAgo + lengthWord),
+                    GetText().Substring(linesAgo, index - linesAgo + lengthWord),
                     Thread.CurrentThread.CurrentCulture,
                     FlowDirection,
                     typeFace,
@@ -1093,7 +1093,7 @@ namespace HmiView.UserControls
                 var linesAgo = GetLines(formattedText, IndexHighlight, out lineOffset);
 
                 var firstFt = new FormattedText(
-                    GetText().Substring(0, IndexHighlight - linesAgo),
+                    GetText().Substring(linesAgo, IndexHighlight - linesAgo),
                     Thread.CurrentThread.CurrentCulture,
                     FlowDirection,
                     typeface,
@@ -1101,7 +1101,7 @@ namespace HmiView.UserControls
                     Foreground);
 
                 var secondFt = new FormattedText(
-                    GetText().Substring(0, IndexHighlight - linesAgo + CountHighlight),
+                    GetText().Substring(linesAgo, IndexHighlight - linesAgo + CountHighlight),
                     Thread.CurrentThread.CurrentCulture,
                     FlowDirection,
                     typeface,
@@ -1203,7 +1203,7 @@ namespace HmiView.UserControls
                 {
                     lines = text.Substring(0, (int)y);
 
-                    while (Regex.IsMatch(lines, @"\w$") && text.Length > num2)
+                    while (Regex.IsMatch(lines, @"\w$") && text.Length > num2 && y > 1)
                     {
                         y--;
                         lines = text.Substring(0, (int)y);
@@ -1251,7 +1251,7 @@ namespace HmiView.UserControls
                 {
                     lines = text.Substring(0, (int)y);
 
-                    while (Regex.IsMatch(lines, @"\w$") && text.Length > num2)
+                    while (Regex.IsMatch(lines, @"\w$") && text.Length > num2 && y > 1)
                     {
                         y--;
                         lines = text.Substring(0, (int)y);
@@ -1307,7 +1307,7 @@ namespace HmiView.UserControls
                 {
                     lines = text.Substring(0, (int)y);
 
-                    while (Regex.IsMatch(lines, @"\w$") && text.Length > num2)
+                    while (Regex.IsMatch(lines, @"\w$") && text.Length > num2 && y > 1)
                     {
                         y--;
                         lines = text.Substring(0, (int)y);
@@ -1357,7 +1357,7 @@ namespace HmiView.UserControls
                 {
                     lines = text.Substring(0, (int)y);
 
-                    while (Regex.IsMatch(lines, @"\w$") && text.Length > num2)
+                    while (Regex.IsMatch(lines, @"\w$") && text.Length > num2 && y > 1)
                     {
                         y--;
                         lines = text.Substring(0, (int)y);
@@ -1373,7 +1373,7 @@ namespace HmiView.UserControls
                 {
                     text = text.Substring(lines.Length);
                     result += lines + " ";
-                    spaces.Add(lines.Length);
+                    spaces.Add(result.Length - 1 - spaces.Count);
                 }
                 else
                 {

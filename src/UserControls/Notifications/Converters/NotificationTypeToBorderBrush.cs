@@ -18,10 +18,10 @@ namespace HmiView.UserControls.Notifications
                     color = Color.FromArgb((byte)(alphaChanel * 255), 255, 255, 255);
                     break;
                 case NotifyType.Warning:
-                    color = Color.FromArgb((byte)(alphaChanel * 255), 255, 0, 0);
+                    color = Color.FromArgb((byte)(alphaChanel * 255), 255, 255, 0);
                     break;
                 case NotifyType.Error:
-                    color = Color.FromArgb((byte)(alphaChanel * 255), 255, 255, 0);
+                    color = Color.FromArgb((byte)(alphaChanel * 255), 255, 0, 0);
                     break;
                 default:
                     color = Color.FromArgb((byte)(alphaChanel * 255), 255, 255, 255);

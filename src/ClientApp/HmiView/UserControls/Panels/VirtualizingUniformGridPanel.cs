@@ -172,7 +172,7 @@ namespace HmiView.UserControls.Panels
             if (Rows == -1 && Columns == -1)
             {
                 childColums = index;
-                childRows = 1;
+                childRows = 0;
             }
             else if (Rows == -1 && Columns != -1)
             {
@@ -221,13 +221,13 @@ namespace HmiView.UserControls.Panels
             if (Rows == -1 && Columns != -1)
             {
                 columns = Columns;
-                rows = count / Columns;
+                rows = (count + Columns - 1) / Columns;
                 return;
             }
 
             if (Rows != -1 && Columns == -1)
             {
-                columns = count / Rows;
+                columns = (count + Rows - 1) / Rows;
                 rows = Rows;
                 return;
             }

@@ -86,12 +86,12 @@ namespace HmiView.UserControls.Widgets
 
         private void MoveButton_Unloaded(object sender, RoutedEventArgs e)
         {
-            Application.Current.Deactivated += Current_Deactivated;
+            Application.Current.Deactivated -= Current_Deactivated;
         }
 
         private void MoveButton_Loaded(object sender, RoutedEventArgs e)
         {
-            Application.Current.Deactivated -= Current_Deactivated;
+            Application.Current.Deactivated += Current_Deactivated;
         }
 
         private void Current_Deactivated(object sender, EventArgs e)
@@ -137,8 +137,8 @@ namespace HmiView.UserControls.Widgets
                 {
                     ISPressedMinus = true;
                     PressedColorMinus();
+                    DecreaseDown();
                 }
-                DecreaseDown();
             }
         }
 
@@ -148,9 +148,8 @@ namespace HmiView.UserControls.Widgets
             {
                 ISPressedMinus = true;
                 PressedColorMinus();
+                DecreaseDown();
             }
-
-            DecreaseDown();
         }
 
         private void MoveButtonMinus_TouchUp(object sender, TouchEventArgs e)
@@ -215,8 +214,8 @@ namespace HmiView.UserControls.Widgets
                 {
                     IsPressedPlus = true;
                     PressedColorPlus();
+                    IncreaseDown();
                 }
-                IncreaseDown();
             }
         }
 
@@ -226,15 +225,18 @@ namespace HmiView.UserControls.Widgets
             {
                 IsPressedPlus = true;
                 PressedColorPlus();
+                IncreaseDown();
             }
-            IncreaseDown();
         }
 
         private void MoveButtonPlus_TouchUp(object sender, TouchEventArgs e)
         {
-            IsPressedPlus = false;
-            UnpressedColorPlus();
-            IncreaseUp();
+            if (IsPressedPlus)
+            {
+                IsPressedPlus = false;
+                UnpressedColorPlus();
+                IncreaseUp();
+            }
         }
 
         private void MoveButtonPlus_MouseUp(object sender, MouseButtonEventArgs e)

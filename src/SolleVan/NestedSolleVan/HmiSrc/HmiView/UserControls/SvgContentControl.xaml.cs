@@ -88,10 +88,10 @@ namespace HmiView.UserControls
 			Regex re = new Regex("[MmZzLlHhVvCcSsQqTtAa0-9-,.\\s]");
 			string s2 = re.Replace(content, "");
 			bool b1 = s2.Length == 0;
-			bool b2 = Regex.IsMatch(content, @"/[a-zA-Z][a-zA-Z]");
-			bool b3 = Regex.IsMatch(content, @"/^[0-9-,.]");
-			bool b4 = Regex.IsMatch(content.Trim(), @"/.*[-,.]$");
-			return b1 || b2 || b3 || b4;
+			bool b2 = Regex.IsMatch(content, @"[a-zA-Z][a-zA-Z]");
+			bool b3 = Regex.IsMatch(content, @"^[0-9-,.]");
+			bool b4 = Regex.IsMatch(content.Trim(), @".*[-,.]$");
+			return b1 && !b2 && !b3 && !b4;
 		}
 
 		/// <summary>
