@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using HmiViewModel.Commands;
+using HmiViewModel.MessageBoxViews;
+using HmiViewModel.MessageBoxViews.MessageBoxContents;
 using HmiViewModel.ViewModels.Notification;
 
 namespace HmiViewModel.ViewModels
@@ -7,6 +10,7 @@ namespace HmiViewModel.ViewModels
     public partial class ApplicationViewModel
     {
         private IMessage _message;
+        private MessageBoxBaseViewModel _messageBoxView;
 
         /// <summary>
         /// The message shown in the main window's message box; null when none is shown.
@@ -14,15 +18,40 @@ namespace HmiViewModel.ViewModels
         public IMessage Message
         {
             get { return _message; }
-            set { SetProperty(ref _message, value); }
+            set
+            {
+                if (SetProperty(ref _message, value))
+                {
+                    OnPropertyChanged(nameof(IsOpenMessage));
+                }
+            }
         }
+
+        public bool IsOpenMessage => Message != null;
+
+        /// <summary>
+        /// The message box popup's view model (a question with several answers, or an error); null when it is closed.
+        /// </summary>
+        public MessageBoxBaseViewModel MessageBoxView
+        {
+            get { return _messageBoxView; }
+            set
+            {
+                if (SetProperty(ref _messageBoxView, value))
+                {
+                    OnPropertyChanged(nameof(IsOpenMessageBoxView));
+                }
+            }
+        }
+
+        public bool IsOpenMessageBoxView => MessageBoxView != null;
 
         /// <summary>
         /// Shows a message whose text is a localization key with one argument; OK closes it.
         /// </summary>
-        public void ShowMessage(string textKey, string argument = null)
+        public void ShowMessage(string textKey, string argument = null, string headerKey = "Information")
         {
-            throw new NotImplementedException();
+            Message = CreateMessage(headerKey, textKey, argument, null);
         }
 
         /// <summary>
@@ -30,15 +59,47 @@ namespace HmiViewModel.ViewModels
         /// </summary>
         public void Confirm(string textKey, string argument, Action onAccept)
         {
-            throw new NotImplementedException();
+            Message = CreateMessage("Warning", textKey, argument, onAccept);
         }
 
         /// <summary>
-        /// Asks a question with several answers; onAnswer gets the index of the chosen answer.
+        /// Asks a question with several answers (localization keys); onAnswer gets the index of the chosen answer.
         /// </summary>
         public void Ask(string textKey, IList<string> answers, Action<int> onAnswer)
         {
-            throw new NotImplementedException();
+            MessageBoxView = new MessageBoxBaseViewModel("Information", new ManyChoiceMessageBox(textKey, answers, index =>
+            {
+                MessageBoxView = null;
+                onAnswer(index);
+            }));
+        }
+
+        /// <summary>
+        /// Shows an error (e.g. the lost connection) in the message box popup; OK closes it.
+        /// </summary>
+        public void ShowError(string textKey, string argument = null)
+        {
+            MessageBoxView = new MessageBoxBaseViewModel("Error",
+                new StringMessageBoxContent(textKey, argument, () => MessageBoxView = null));
+        }
+
+        /// <summary>
+        /// A message that closes on Accept and then runs onAccept; one with an action can be cancelled.
+        /// </summary>
+        private Message CreateMessage(string headerKey, string textKey, string argument, Action onAccept)
+        {
+            return new Message
+            {
+                Header = headerKey,
+                Text = textKey,
+                Argument = argument,
+                AcceptCommand = new RelayCommand(() =>
+                {
+                    Message = null;
+                    onAccept?.Invoke();
+                }),
+                CancelCommand = onAccept == null ? null : new RelayCommand(() => Message = null)
+            };
         }
     }
 }

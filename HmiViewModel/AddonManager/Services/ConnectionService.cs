@@ -36,7 +36,11 @@ namespace HmiViewModel.AddonManager.Services
             if (_applicationViewModel == null)
             {
                 _applicationViewModel = new ApplicationViewModel(_connection, () => UseDefaultConnection());
-                controller.ConnectionLost += (sender, e) => Post(() => UseDefaultConnection());
+                controller.ConnectionLost += (sender, e) => Post(() =>
+                {
+                    _applicationViewModel.ShowError("ErrorConnectionToServerLost");
+                    UseDefaultConnection();
+                });
                 var info = new ConnectionInfo(_applicationViewModel);
                 foreach (var observer in _observers)
                 {
