@@ -1,12 +1,18 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using HmiModel.Menu;
 using HmiViewModel.AddonManager.Services;
 using HmiViewModel.Services;
+using RobotController;
 
 namespace HmiViewModel.AddonManager
 {
     /// <summary>
-    /// Hands out the services of a connection to a controller, creating each one the first time it is asked for.
+    /// Hands out the services of a connection to a controller, creating each one the first time it is asked for,
+    /// and knows the add-ons: installed ones in the add-on folder, offered ones on the controller's USB disk.
     /// </summary>
     public static class AddonService
     {
@@ -44,6 +50,75 @@ namespace HmiViewModel.AddonManager
         /// <summary>
         /// Creates the class of this assembly that implements the service, with the connection's name when its constructor takes it.
         /// </summary>
+        #region Add-ons
+
+        /// <summary>
+        /// The file name of an add-on's manifest: an Addon element (Name, Version) with an optional Section
+        /// element (Name, Page elements naming view models) and Config elements as in the HMI's settings file.
+        /// </summary>
+        public const string ManifestName = "addon.xml";
+
+        /// <summary>
+        /// The folder of the installed add-ons, one folder each, as the HMI's settings file names it (beside the program).
+        /// </summary>
+        public static string AddonsFolder => Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
+            (GetService<IConfigurationService>(DefaultConnection) as ConfigurationService)?.GetSetting("Addons", "Folder") ?? "Addons");
+
+        public static IList<Addon> GetInstalledAddons()
+        {
+            var folder = new DirectoryInfo(AddonsFolder);
+            return folder.Exists
+                ? folder.GetDirectories().Select(d => Path.Combine(d.FullName, ManifestName)).Where(File.Exists)
+                    .Select(file => ReadManifest(XDocument.Load(file), file)).ToList()
+                : new List<Addon>();
+        }
+
+        /// <summary>
+        /// The add-ons offered on the USB disk of the connection's controller: its folders that hold a manifest.
+        /// </summary>
+        public static IList<Addon> GetOfferedAddons(string connection)
+        {
+            var controller = GetService<IHmiControllersService>(connection).GetController(connection);
+            return controller.List(Controller.UsbDisk, "").Where(f => f.IsFolder)
+                .Where(f => controller.List(Controller.UsbDisk, f.RelativePath).Any(e => !e.IsFolder && e.Name == ManifestName))
+                .Select(f => f.RelativePath + "/" + ManifestName)
+                .Select(path => ReadManifest(XDocument.Parse(string.Join("\n", controller.ReadLines(Controller.UsbDisk, path))), path))
+                .ToList();
+        }
+
+        /// <summary>
+        /// Installs an offered add-on: its manifest goes to a folder of the add-on's name in the add-on folder.
+        /// </summary>
+        public static void Install(string connection, Addon addon)
+        {
+            var controller = GetService<IHmiControllersService>(connection).GetController(connection);
+            var folder = Directory.CreateDirectory(Path.Combine(AddonsFolder, addon.Name));
+            File.WriteAllLines(Path.Combine(folder.FullName, ManifestName), controller.ReadLines(Controller.UsbDisk, addon.Manifest));
+        }
+
+        /// <summary>
+        /// Deletes an installed add-on's folder.
+        /// </summary>
+        public static void Delete(Addon addon)
+        {
+            Directory.Delete(Path.GetDirectoryName(addon.Manifest), true);
+        }
+
+        private static Addon ReadManifest(XDocument manifest, string path)
+        {
+            var section = manifest.Root.Element("Section");
+            return new Addon
+            {
+                Name = (string)manifest.Root.Attribute("Name"),
+                Version = (string)manifest.Root.Attribute("Version"),
+                Manifest = path,
+                Section = section == null ? null
+                    : new MenuSection((string)section.Attribute("Name"), section.Elements("Page").Select(p => (string)p.Attribute("Name")).ToArray())
+            };
+        }
+
+        #endregion
+
         private static object Create(Type service, string connection)
         {
             var type = Array.Find(typeof(AddonService).Assembly.GetTypes(), t => !t.IsAbstract && service.IsAssignableFrom(t));

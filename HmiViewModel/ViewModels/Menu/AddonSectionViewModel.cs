@@ -1,6 +1,8 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Input;
 using HmiModel.Menu;
+using HmiViewModel.AddonManager;
 using HmiViewModel.BaseClasses;
 using HmiViewModel.Commands;
 
@@ -17,7 +19,8 @@ namespace HmiViewModel.ViewModels.Menu
             OpenSectionCommand = new RelayCommand(section => application.CurrentPage = new SectionViewModel(application, (MenuSection)section));
         }
 
-        public IList<MenuSection> Sections { get; } = new List<MenuSection>();
+        public IList<MenuSection> Sections { get; } =
+            AddonService.GetInstalledAddons().Where(a => a.Section != null).Select(a => a.Section).ToList();
 
         public ICommand OpenSectionCommand { get; }
     }
