@@ -56,6 +56,17 @@ namespace HmiViewModel.Services
             return Task.CompletedTask;
         }
 
+        public IList<string> ConfigNames
+        {
+            get
+            {
+                lock (_lock)
+                {
+                    return _document.Root.Elements("Config").Select(c => (string)c.Attribute("Name")).ToList();
+                }
+            }
+        }
+
         public Task<ConfigAttribute> GetConfigByName(string configName)
         {
             lock (_lock)

@@ -19,6 +19,11 @@ namespace HmiViewModel.Services
             where T : BaseHmiConfiguration, new();
 
         /// <summary>
+        /// The names of the configurations kept.
+        /// </summary>
+        IList<string> ConfigNames { get; }
+
+        /// <summary>
         /// The configuration of that name as a tree node with its parameters; null when there is none.
         /// </summary>
         Task<ConfigAttribute> GetConfigByName(string configName);

@@ -1,14 +1,12 @@
-using HmiViewModel.BaseClasses;
-
 namespace HmiViewModel.ViewModels.Configurations.NetworkConfiguration
 {
     /// <summary>
     /// The page of the controller's network configuration.
     /// </summary>
-    public class NetworkConfigurationViewModel : BasePageViewModel
+    public class NetworkConfigurationViewModel : ControllerConfigurationViewModel
     {
         public NetworkConfigurationViewModel(ApplicationViewModel application)
-            : base(application)
+            : base(application, "NetworkConfiguration")
         {
         }
     }

@@ -1,14 +1,12 @@
-using HmiViewModel.BaseClasses;
-
 namespace HmiViewModel.ViewModels.Configurations.RobotConfiguration
 {
     /// <summary>
     /// The page of the robot's configuration.
     /// </summary>
-    public class RobotConfigurationViewModel : BasePageViewModel
+    public class RobotConfigurationViewModel : ControllerConfigurationViewModel
     {
         public RobotConfigurationViewModel(ApplicationViewModel application)
-            : base(application)
+            : base(application, "RobotConfiguration")
         {
         }
     }

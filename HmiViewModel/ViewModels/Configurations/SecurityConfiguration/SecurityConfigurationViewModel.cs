@@ -1,14 +1,12 @@
-using HmiViewModel.BaseClasses;
-
 namespace HmiViewModel.ViewModels.Configurations.SecurityConfiguration
 {
     /// <summary>
     /// The page of the controller's security configuration.
     /// </summary>
-    public class SecurityConfigurationViewModel : BasePageViewModel
+    public class SecurityConfigurationViewModel : ControllerConfigurationViewModel
     {
         public SecurityConfigurationViewModel(ApplicationViewModel application)
-            : base(application)
+            : base(application, "SecurityConfiguration")
         {
         }
     }
