@@ -21,5 +21,10 @@ namespace HmiViewModel.AddonManager
         /// The menu section the add-on adds; null when it adds none.
         /// </summary>
         public MenuSection Section { get; set; }
+
+        public override string ToString()
+        {
+            return Name + " " + Version;
+        }
     }
 }
