@@ -44,6 +44,8 @@ namespace HmiView
         private NotConnectedWindow _notConnectedWindow;
         private ConnectingWindow _connectedWindow;
         private bool _isShowCursor = true;
+        private double _screenWidth = StandardWidth;
+        private double _screenHeight = StandardHeight;
 
         public event EventHandler<ChangePositionEventArgs> ChangePosition;
 
@@ -94,6 +96,22 @@ namespace HmiView
             var configHmiService = AddonService.GetService<IConfigurationService>(AddonService.DefaultConnection);
             await configHmiService.SubscribeToChangeConfigHmiAsync<MouseConfiguration>("VisiblePointer", OnChangeVisiblePointer);
             await configHmiService.SubscribeToChangeConfigHmiAsync<WindowConfiguration>("Fullscreen", onChangeFullscreen);
+            await configHmiService.SubscribeToChangeConfigHmiAsync<ScreenConfiguration>("Width", OnChangeScreenSize);
+        }
+
+        /// <summary>
+        /// Takes the window size kept in the HMI configuration; once the window is shown, resizes it.
+        /// </summary>
+        private void OnChangeScreenSize(BaseHmiConfiguration configuration)
+        {
+            var screenConfiguration = (ScreenConfiguration)configuration;
+            _screenWidth = screenConfiguration.Width;
+            _screenHeight = screenConfiguration.Height;
+            if (IsLoaded)
+            {
+                Width = _screenWidth;
+                Height = _screenHeight;
+            }
         }
 
         private void onChangeFullscreen(BaseHmiConfiguration configuration)
@@ -205,8 +223,8 @@ namespace HmiView
             DefaultHeight = 600d;
             Cursor = Cursors.Wait;
             Show();
-            Width = StandardWidth;
-            Height = StandardHeight;
+            Width = _screenWidth;
+            Height = _screenHeight;
         }
 
         public void ChangeVisibleContent(Visibility visible)

@@ -6,6 +6,7 @@ using HmiViewModel;
 using HmiViewModel.AddonManager;
 using HmiViewModel.AddonManager.Services;
 using HmiViewModel.Localization;
+using HmiViewModel.ViewModels;
 using HmiView.Localization;
 
 namespace HmiView
@@ -69,6 +70,10 @@ namespace HmiView
         void IServiceObserver<IConnectionService, ConnectionInfo>.OnChange(ConnectionInfo values)
         {
             _startWindow.DataContext = values?.ApplicationViewModel;
+            if (values?.ApplicationViewModel is ApplicationViewModel application)
+            {
+                application.CloseRequested += (sender, e) => Shutdown();
+            }
             _startWindow.ChangeVisibleContent(Visibility.Visible);
         }
 
