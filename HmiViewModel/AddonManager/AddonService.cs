@@ -50,7 +50,13 @@ namespace HmiViewModel.AddonManager
         /// <summary>
         /// Creates the class of this assembly that implements the service, with the connection's name when its constructor takes it.
         /// </summary>
-        #region Add-ons
+        private static object Create(Type service, string connection)
+        {
+            var type = Array.Find(typeof(AddonService).Assembly.GetTypes(), t => !t.IsAbstract && service.IsAssignableFrom(t));
+            return type.GetConstructor(new[] { typeof(string) }) != null
+                ? Activator.CreateInstance(type, connection)
+                : Activator.CreateInstance(type);
+        }
 
         /// <summary>
         /// The file name of an add-on's manifest: an Addon element (Name, Version) with an optional Section
@@ -115,16 +121,6 @@ namespace HmiViewModel.AddonManager
                 Section = section == null ? null
                     : new MenuSection((string)section.Attribute("Name"), section.Elements("Page").Select(p => (string)p.Attribute("Name")).ToArray())
             };
-        }
-
-        #endregion
-
-        private static object Create(Type service, string connection)
-        {
-            var type = Array.Find(typeof(AddonService).Assembly.GetTypes(), t => !t.IsAbstract && service.IsAssignableFrom(t));
-            return type.GetConstructor(new[] { typeof(string) }) != null
-                ? Activator.CreateInstance(type, connection)
-                : Activator.CreateInstance(type);
         }
     }
 }
