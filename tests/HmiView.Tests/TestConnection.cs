@@ -7,6 +7,10 @@ using HmiViewModel.AddonManager.Services;
 using HmiViewModel.Services;
 using HmiViewModel.ViewModels;
 using RobotController;
+using Xunit;
+
+// Some tests save the HMI's settings file that every connection reads: run the tests one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace HmiView.Tests
 {
