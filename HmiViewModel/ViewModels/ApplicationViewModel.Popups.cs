@@ -1,11 +1,18 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
 using HmiModel.RcProgram;
+using HmiViewModel.TouchKeyboard;
+using HmiViewModel.ViewModels.Popups;
 
 namespace HmiViewModel.ViewModels
 {
     public partial class ApplicationViewModel
     {
+        private const int RecentItemsCount = 5;
+
+        private readonly Dictionary<string, List<object>> _recentItems = new Dictionary<string, List<object>>();
         private object _popup;
 
         /// <summary>
@@ -18,11 +25,45 @@ namespace HmiViewModel.ViewModels
         }
 
         /// <summary>
+        /// The input popups open, the one on top last (a popup may open another, e.g. the parameters dialog a numpad).
+        /// </summary>
+        public ObservableCollection<BasePopupViewModel> OpenPopups { get; } = new ObservableCollection<BasePopupViewModel>();
+
+        /// <summary>
         /// Opens the keyboard, or the numpad that fits the type, to edit a value; onAccept gets the accepted text.
+        /// A Bool value is toggled at once, in its own notation (1/0, true/false, True/False).
         /// </summary>
         public void EditValue(string headerKey, string value, ParamType type, Action<string> onAccept)
         {
-            throw new NotImplementedException();
+            switch (type)
+            {
+                case ParamType.Bool:
+                    onAccept(ToggleBool(value));
+                    break;
+                case ParamType.Integer:
+                case ParamType.Double:
+                case ParamType.c_UINT:
+                case ParamType.c_POINT:
+                case ParamType.c_JOINT_POSITION:
+                    OpenPopup(new NumpadViewModel(this, headerKey, value, type, onAccept));
+                    break;
+                case ParamType.ARRAY:
+                case ParamType.MatrixDouble:
+                case ParamType.MatrixInt:
+                    OpenPopup(new ArrayViewModel(this, headerKey, value, type, onAccept));
+                    break;
+                default:
+                    OpenPopup(new TouchKeyboardViewModel(this, headerKey, value, false, onAccept));
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Opens the keyboard to type a password, shown as stars; onAccept gets the password.
+        /// </summary>
+        public void EditPassword(string headerKey, Action<string> onAccept)
+        {
+            OpenPopup(new TouchKeyboardViewModel(this, headerKey, "", true, onAccept));
         }
 
         /// <summary>
@@ -30,7 +71,21 @@ namespace HmiViewModel.ViewModels
         /// </summary>
         public void ChooseItem(string headerKey, IList<object> items, Action<object> onChosen)
         {
-            throw new NotImplementedException();
+            var key = headerKey ?? "";
+            if (!_recentItems.TryGetValue(key, out var recent))
+            {
+                _recentItems[key] = recent = new List<object>();
+            }
+            OpenPopup(new ListPopupViewModel(this, headerKey, items, recent.Where(items.Contains).ToList(), item =>
+            {
+                recent.Remove(item);
+                recent.Insert(0, item);
+                if (recent.Count > RecentItemsCount)
+                {
+                    recent.RemoveAt(RecentItemsCount);
+                }
+                onChosen(item);
+            }));
         }
 
         /// <summary>
@@ -39,7 +94,35 @@ namespace HmiViewModel.ViewModels
         public void EditParameters(string headerKey, IList<RcProgramCommandParams> parameters,
             Action<IList<RcProgramCommandParams>> onAccept)
         {
-            throw new NotImplementedException();
+            OpenPopup(new ParametersViewModel(this, headerKey, parameters, onAccept));
+        }
+
+        /// <summary>
+        /// Removes a closed popup; the one under it becomes the popup.
+        /// </summary>
+        internal void ClosePopup(BasePopupViewModel popup)
+        {
+            OpenPopups.Remove(popup);
+            Popup = OpenPopups.LastOrDefault();
+        }
+
+        private void OpenPopup(BasePopupViewModel popup)
+        {
+            OpenPopups.Add(popup);
+            Popup = popup;
+        }
+
+        private static string ToggleBool(string value)
+        {
+            switch (value)
+            {
+                case "0":
+                    return "1";
+                case "1":
+                    return "0";
+            }
+            var text = string.Equals(value, "true", StringComparison.OrdinalIgnoreCase) ? "False" : "True";
+            return string.IsNullOrEmpty(value) || char.IsUpper(value[0]) ? text : text.ToLowerInvariant();
         }
     }
 }
