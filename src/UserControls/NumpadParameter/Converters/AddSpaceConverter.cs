@@ -11,9 +11,8 @@ namespace HmiView.UserControls.NumpadParameter
         {
             string number = "";
 
-            if (values != null && values.Length == 2)
+            if (values != null && values.Length == 2 && values[0] is NumberSystemEnum numberSystem)
             {
-                var numberSystem = (NumberSystemEnum)values[0];
                 string value = values[1]?.ToString() ?? "";
 
                 if (value != "")

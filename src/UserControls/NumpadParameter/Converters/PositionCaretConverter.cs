@@ -13,11 +13,9 @@ namespace HmiView.UserControls.NumpadParameter
         {
             int number = 0;
 
-            if (values.Length == 3)
+            if (values.Length == 3 && values[0] is NumberSystemEnum numberSystem && values[2] is int currentCaretPosition)
             {
-                var numberSystem = (NumberSystemEnum)values[0];
                 string value = values[1]?.ToString() ?? "";
-                int currentCaretPosition = int.Parse(values[2].ToString());
 
                 if (value != "")
                 {

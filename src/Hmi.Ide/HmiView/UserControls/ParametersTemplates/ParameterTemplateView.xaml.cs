@@ -16,7 +16,7 @@ namespace HmiView.UserControls.ParametersTemplates
         {
             var reg = new Regex(@"\[.+\]");
 
-            return reg.IsMatch(value);
+            return value != null && reg.IsMatch(value);
         }
     }
 }
