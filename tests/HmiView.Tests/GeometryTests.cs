@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
 using HmiModel.Point;
 using HmiViewModel.BaseClasses;
 using HmiViewModel.Services;
@@ -151,8 +150,9 @@ namespace HmiView.Tests
 
         private static void Jog(TestConnection c, int axis)
         {
+            var start = c.Controller.AxisAngles[axis];
             c.Controller.StartJog(CoordinateSystem.Joints, axis, 1);
-            Thread.Sleep(200);
+            Assert.True(TestConnection.WaitFor(() => c.Controller.AxisAngles[axis] > start + 2));
             c.Controller.StopJog();
         }
 
