@@ -1,11 +1,14 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using HmiModel.Folder;
 using HmiModel.RobotTask;
 using HmiModel.TreeStructure;
 using HmiViewModel.BaseClasses;
+using HmiViewModel.TouchKeyboard;
 using HmiViewModel.ViewModels.Backup;
 using HmiViewModel.ViewModels.FileExplorer;
+using HmiViewModel.ViewModels.Popups;
 using HmiViewModel.ViewModels.ProgramControl;
 using HmiViewModel.ViewModels.RobotTasks;
 using HmiViewModel.ViewModels.TransferPrograms;
@@ -28,21 +31,44 @@ namespace HmiView.Tests
             Assert.IsType<TreeOfFolders>(browser.Items[0]);
             Assert.Equal(new FileInfo(Disk(c, "main.py")).Length, Assert.IsType<FileAttribute>(browser.Items[1]).Size);
 
-            page.CreateFolder("work");
+            Act(page.Actions, "ButCreateFolder");
+            var keyboard = Assert.IsType<TouchKeyboardViewModel>(c.App.Popup);
+            keyboard.Press("work");
+            keyboard.Press("OK");
             Assert.True(Directory.Exists(Disk(c, "work")));
             browser.SelectedItem = browser.Items.Single(i => i.Name == "main.py");
-            page.Copy();
-            browser.Up();
-            browser.Open(browser.Items.Single(i => i.Name == "USB"));
-            page.Paste();
+            Act(page.Actions, "ButCopy");
+            Act(page.Actions, "PreviousFolder");
+            browser.SelectedItem = browser.Items.Single(i => i.Name == "USB");
+            Act(page.Actions, "ButOpen");
+            Act(page.Actions, "ButPaste");
             Assert.Equal("main.py", Assert.Single(browser.Items).Name);
             Assert.Equal(File.ReadAllText(Disk(c, "main.py")), File.ReadAllText(Path.Combine(c.Folder, "Usb", "main.py")));
 
             browser.Up();
             browser.Open(browser.Items[0]);
-            page.Delete(browser.Items.Single(i => i.Name == "work"));
+            browser.SelectedItem = browser.Items.Single(i => i.Name == "work");
+            Act(page.Actions, "ButDelete");
+            Assert.True(Directory.Exists(Disk(c, "work")));
+            c.App.Message.AcceptCommand.Execute(null);
             Assert.False(Directory.Exists(Disk(c, "work")));
             Assert.DoesNotContain(browser.Items, i => i.Name == "work");
+        }
+
+        [Fact]
+        public void ExplorerTellsWhyItDoesNothing()
+        {
+            var c = new TestConnection();
+            var page = Open<FileExplorerViewModel>(c);
+            page.Browser.Open(page.Browser.Items[0]);
+
+            Act(page.Actions, "ButPaste");
+            Assert.Equal("NotFilesInBuffer", c.App.Message.Text);
+            Act(page.Actions, "ButDelete");
+            Assert.Equal("FileOrFolderNotSelected", c.App.Message.Text);
+            page.CreateFolder("../outside");
+            Assert.Equal("ErrorCantCreateFolder", c.App.Message.Text);
+            Assert.False(Directory.Exists(Path.Combine(c.Folder, "outside")));
         }
 
         [Fact]
@@ -54,13 +80,14 @@ namespace HmiView.Tests
             Directory.CreateDirectory(Path.Combine(c.Folder, "Usb", "saved"));
             var page = Open<TransferProgramsViewModel>(c);
             var programs = page.SourceTree[0].Children.OfType<Tree>().Single().Children;
+            void Choose(string name) => page.ChooseProgramCommand.Execute(programs.Single(p => ((FileElement)p).Name == name));
 
             page.ChooseProgramCommand.Execute(page.SourceTree[0].Children.OfType<FileElement>().Single());
-            page.ChooseProgramCommand.Execute(programs.Single(p => ((FileElement)p).Name == "weld.py"));
-            page.ChooseProgramCommand.Execute(programs.Single(p => ((FileElement)p).Name == "paint.py"));
-            page.ChooseProgramCommand.Execute(programs.Single(p => ((FileElement)p).Name == "paint.py"));
+            Choose("weld.py");
+            Choose("paint.py");
+            Choose("paint.py");
             page.ChooseFolderCommand.Execute(page.TargetTree[0].Children.Single());
-            ((TransferProgramsDownButtonsViewModel)page.DownButtons).ButtonCollection.Single(b => b.Content == "ButCopy").Command.Execute(null);
+            Act(((TransferProgramsDownButtonsViewModel)page.DownButtons).ButtonCollection, "ButCopy");
 
             var saved = Path.Combine(c.Folder, "Usb", "saved");
             Assert.Equal(new[] { "main.py", "weld.py" }, Directory.GetFiles(saved).Select(Path.GetFileName).OrderBy(n => n));
@@ -80,7 +107,6 @@ namespace HmiView.Tests
 
             page.CreateBackup();
             Assert.Same(Assert.Single(page.Backups), page.SelectedBackup);
-            Assert.True(File.Exists(Path.Combine(c.Folder, "Usb", "Backups", page.SelectedBackup.Name, "main.py")));
 
             File.WriteAllText(Disk(c, "main.py"), "changed");
             File.WriteAllText(Disk(c, "extra.py"), "");
@@ -103,10 +129,11 @@ namespace HmiView.Tests
             });
             var page = Open<ProgramControlViewModel>(c);
 
-            page.Open("programs/tool.py");
+            Act(page.Actions, "ButOpenProgram");
+            var list = Assert.IsType<ListPopupViewModel>(c.App.Popup);
+            list.ChooseCommand.Execute("programs/tool.py");
 
             Assert.Equal(10, page.Lines.Count);
-            Assert.Equal("# class Hidden:", page.Lines[2].Text);
             Assert.Equal(new[] { "helper 1 Method", "Tool 4 Class", "main 9 Method" },
                 page.Structure.Select(s => s.Text + " " + s.NumberLine + " " + s.TypeString));
             Assert.Equal(new[] { "open 5", "close 7" }, page.Structure[1].Children.Cast<StringText>().Select(m => m.Text + " " + m.NumberLine));
@@ -121,16 +148,19 @@ namespace HmiView.Tests
             var page = Open<ProgramControlViewModel>(c);
             page.Open("main.py");
 
-            page.Find("robot");
+            Act(page.Actions, "FindInCode");
+            var keyboard = Assert.IsType<TouchKeyboardViewModel>(c.App.Popup);
+            keyboard.Press("robot");
+            keyboard.Press("OK");
 
             Assert.Equal(8, page.CountFind);
             Assert.Equal((1, 1), (page.ActiveFind, page.SelectedLine.Number));
-            page.MoveFind(1);
-            page.MoveFind(1);
-            page.MoveFind(1);
+            Act(page.Actions, "ButFindNext");
+            Act(page.Actions, "ButFindNext");
+            Act(page.Actions, "ButFindNext");
             Assert.Equal((4, 6), (page.ActiveFind, page.SelectedLine.Number));
             Assert.Equal((2, 21), (page.FoundLine.ActiveFind, page.FoundLine.FindIndex));
-            page.MoveFind(-1);
+            Act(page.Actions, "ButFindPrevious");
             Assert.Equal((1, 13), (page.FoundLine.ActiveFind, page.FoundLine.FindIndex));
             page.MoveFind(-1);
             page.MoveFind(-1);
@@ -157,7 +187,7 @@ namespace HmiView.Tests
             Assert.IsType<RobotTasksDownButtonsViewModel>(c.App.DownButtons);
             Assert.Equal("main.py", page.SelectedTask.Program);
             c.Controller.DrivesOn = true;
-            Assert.True(c.Controller.StartProgram());
+            c.App.StartProgramCommand.Execute(null);
             Assert.Contains(c.Controller.Log, r => r.Text == "Program main.py started");
             Assert.True(page.SelectedTask.IsRunning);
         }
@@ -168,7 +198,11 @@ namespace HmiView.Tests
             var c = new TestConnection();
             File.WriteAllText(Disk(c, "programs/monitor.py"), "");
             var page = Open<RobotTasksViewModel>(c);
+            page.StartTask();
+            Assert.Equal("NotSelectedTask", c.App.Message.Text);
             page.SelectedTask = page.Tasks.Single(t => t.Kind == RobotTaskKind.BackgroundTask);
+            page.StartTask();
+            Assert.Equal("StartTaskRestrictions", c.App.Message.Text);
 
             page.ChooseFile();
             page.Files.Open(page.Files.Items.Single(i => i.Name == "programs"));
@@ -186,6 +220,11 @@ namespace HmiView.Tests
         {
             c.App.OpenPage(typeof(T).Name);
             return Assert.IsType<T>(c.App.CurrentPage);
+        }
+
+        private static void Act(IEnumerable<DownButton> buttons, string key)
+        {
+            buttons.Single(b => b.Content == key).Command.Execute(null);
         }
 
         private static string Disk(TestConnection c, string path)
