@@ -27,4 +27,14 @@ namespace HmiViewModel.Configurations
 
         public bool Fullscreen { get; set; }
     }
+
+    /// <summary>
+    /// The HMI's language (a culture name); en-US when none is saved.
+    /// </summary>
+    public class RegionalSettings : BaseHmiConfiguration
+    {
+        public override string Name => nameof(RegionalSettings);
+
+        public string Language { get; set; } = "en-US";
+    }
 }

@@ -36,20 +36,25 @@ namespace HmiViewModel.Localization
         public ILocalizationProvider LocalizationProvider { get; set; }
 
         /// <summary>
-        /// The current language; setting it sets the culture of the calling (UI) thread too.
+        /// The current language; setting it sets the culture of the calling (UI) thread too,
+        /// and raises CultureChanged when the language changes.
         /// </summary>
         public CultureInfo CurrentCulture
         {
             get { return _currentCulture; }
             set
             {
-                if (value == null || Equals(value, _currentCulture))
+                if (value == null)
+                {
+                    return;
+                }
+                Thread.CurrentThread.CurrentUICulture = value;
+                Thread.CurrentThread.CurrentCulture = value;
+                if (Equals(value, _currentCulture))
                 {
                     return;
                 }
                 _currentCulture = value;
-                Thread.CurrentThread.CurrentUICulture = value;
-                Thread.CurrentThread.CurrentCulture = value;
                 CultureChanged?.Invoke(this, EventArgs.Empty);
             }
         }

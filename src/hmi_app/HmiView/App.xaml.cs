@@ -1,11 +1,14 @@
 using System;
+using System.Globalization;
 using System.Windows;
 using System.Windows.Threading;
 using HmiModel;
 using HmiViewModel;
 using HmiViewModel.AddonManager;
 using HmiViewModel.AddonManager.Services;
+using HmiViewModel.Configurations;
 using HmiViewModel.Localization;
+using HmiViewModel.Services;
 using HmiView.Localization;
 
 namespace HmiView
@@ -28,6 +31,8 @@ namespace HmiView
             AppDomain.CurrentDomain.UnhandledException += CurrentDomain_UnhandledException;
 
             LocalizationManager.Instance.LocalizationProvider = new ResxLocalizationProvider();
+            AddonService.GetService<IConfigurationService>(AddonService.DefaultConnection)
+                .SubscribeToChangeConfigHmiAsync<RegionalSettings>("Language", OnChangeLanguage);
 
             _startWindow = new MainWindow();
             _startWindow.ChangeVisibleContent(Visibility.Hidden);
@@ -45,6 +50,14 @@ namespace HmiView
         {
             base.OnExit(e);
             Environment.Exit(0);
+        }
+
+        /// <summary>
+        /// Sets the language saved in the HMI's regional settings.
+        /// </summary>
+        private static void OnChangeLanguage(BaseHmiConfiguration configuration)
+        {
+            LocalizationManager.Instance.CurrentCulture = new CultureInfo(((RegionalSettings)configuration).Language);
         }
 
         private static void CurrentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs e)
