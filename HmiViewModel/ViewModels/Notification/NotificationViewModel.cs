@@ -1,4 +1,8 @@
+using System.Collections.ObjectModel;
+using System.Windows.Input;
+using HmiModel.RobotNotice;
 using HmiViewModel.BaseClasses;
+using HmiViewModel.Commands;
 
 namespace HmiViewModel.ViewModels.Notification
 {
@@ -10,6 +14,14 @@ namespace HmiViewModel.ViewModels.Notification
         public NotificationViewModel(ApplicationViewModel application)
             : base(application)
         {
+            AcknowledgeCommand = new RelayCommand(p => application.Acknowledge((RobotNotice)p));
         }
+
+        public ObservableCollection<RobotNotice> Notices => Application.Notices;
+
+        /// <summary>
+        /// Acknowledges the notice given, which removes it.
+        /// </summary>
+        public ICommand AcknowledgeCommand { get; }
     }
 }
