@@ -105,13 +105,13 @@ namespace HmiView.Tests
             var original = File.ReadAllText(Disk(c, "main.py"));
             var page = Open<BackupViewModel>(c);
 
-            page.CreateBackup();
+            Act(page.Actions, "ButCreateBackup");
             Assert.Same(Assert.Single(page.Backups), page.SelectedBackup);
 
             File.WriteAllText(Disk(c, "main.py"), "changed");
             File.WriteAllText(Disk(c, "extra.py"), "");
             Directory.Delete(Disk(c, "programs"));
-            page.RestoreCommand.Execute(null);
+            Act(page.Actions, "ButRestoreBackup");
 
             Assert.Equal(original, File.ReadAllText(Disk(c, "main.py")));
             Assert.False(File.Exists(Disk(c, "extra.py")));

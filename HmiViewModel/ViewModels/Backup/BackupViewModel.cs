@@ -1,6 +1,5 @@
 using System.Collections.ObjectModel;
 using System.Linq;
-using System.Windows.Input;
 using HmiModel.TreeStructure;
 using HmiViewModel.AddonManager;
 using HmiViewModel.BaseClasses;
@@ -21,8 +20,11 @@ namespace HmiViewModel.ViewModels.Backup
             : base(application)
         {
             _service = AddonService.GetService<IProgramsService>(application.Connection);
-            CreateBackupCommand = new RelayCommand(CreateBackup);
-            RestoreCommand = new RelayCommand(() => Restore(SelectedBackup));
+            Actions = new ObservableCollection<DownButton>
+            {
+                new DownButton("ButCreateBackup", new RelayCommand(CreateBackup)),
+                new DownButton("ButRestoreBackup", new RelayCommand(() => Restore(SelectedBackup)))
+            };
             Reload();
         }
 
@@ -37,9 +39,10 @@ namespace HmiViewModel.ViewModels.Backup
             set { SetProperty(ref _selectedBackup, value); }
         }
 
-        public ICommand CreateBackupCommand { get; }
-
-        public ICommand RestoreCommand { get; }
+        /// <summary>
+        /// The page's actions: their texts, icon keys and commands.
+        /// </summary>
+        public ObservableCollection<DownButton> Actions { get; }
 
         /// <summary>
         /// Makes a backup; it is added to the list and selected.

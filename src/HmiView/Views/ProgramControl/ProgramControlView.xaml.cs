@@ -12,13 +12,18 @@ namespace HmiView.Views.ProgramControl
         public ProgramControlView()
         {
             InitializeComponent();
-            ProgramLines.SelectionChanged += (sender, e) =>
+        }
+
+        /// <summary>
+        /// Scrolls the program's lines to the line selected (by a class or method, or by a search).
+        /// </summary>
+        private void OnLineSelected(object sender, SelectionChangedEventArgs e)
+        {
+            var lines = (ListBox)sender;
+            if (lines.SelectedItem != null)
             {
-                if (ProgramLines.SelectedItem != null)
-                {
-                    ProgramLines.ScrollIntoView(ProgramLines.SelectedItem);
-                }
-            };
+                lines.ScrollIntoView(lines.SelectedItem);
+            }
         }
     }
 
