@@ -18,7 +18,7 @@ namespace RobotController
         private bool _isReachable = true;
         private bool _isConnected;
         private PowerCommand _lastPowerCommand = PowerCommand.None;
-        private string _timeZone = "utc_p00_00";
+        private string _timeZone = "utc_0_00";
         private string _currentRole = "Operator";
 
         /// <summary>
