@@ -28,6 +28,11 @@ namespace HmiViewModel.BaseClasses
         public ICommand BackCommand { get; }
 
         /// <summary>
+        /// The lowest user role that may open the page; null when any role may.
+        /// </summary>
+        public virtual string RequiredRole => null;
+
+        /// <summary>
         /// The view model of the page's down buttons; null when it has none.
         /// </summary>
         public virtual object DownButtons => null;

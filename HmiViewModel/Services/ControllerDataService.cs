@@ -29,6 +29,8 @@ namespace HmiViewModel.Services
 
         public event EventHandler NoticesChanged;
 
+        public event EventHandler VariablesChanged;
+
         public IList<RcProgramCommandParams> GetVariables()
         {
             return _controller.Variables.Select(v => new RcProgramCommandParams
@@ -41,7 +43,12 @@ namespace HmiViewModel.Services
 
         public bool SetVariable(string name, string value)
         {
-            return _controller.SetVariable(name, value);
+            var stored = _controller.SetVariable(name, value);
+            if (stored)
+            {
+                VariablesChanged?.Invoke(this, EventArgs.Empty);
+            }
+            return stored;
         }
 
         public IList<DIDOObject> GetSignals()

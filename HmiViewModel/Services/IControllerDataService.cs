@@ -17,6 +17,11 @@ namespace HmiViewModel.Services
         /// </summary>
         event EventHandler NoticesChanged;
 
+        /// <summary>
+        /// Raised after a variable's value is stored.
+        /// </summary>
+        event EventHandler VariablesChanged;
+
         IList<RcProgramCommandParams> GetVariables();
 
         /// <summary>

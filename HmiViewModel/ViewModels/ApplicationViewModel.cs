@@ -1,9 +1,11 @@
 using System;
 using System.Linq;
 using System.Windows.Input;
+using HmiViewModel.AddonManager;
 using HmiViewModel.BaseClasses;
 using HmiViewModel.BaseViewModels.BaseViewModelInterfaces;
 using HmiViewModel.Commands;
+using HmiViewModel.Services;
 using HmiViewModel.ViewModels.InDevelopmentViews;
 using HmiViewModel.ViewModels.Menu;
 
@@ -98,14 +100,23 @@ namespace HmiViewModel.ViewModels
 
         /// <summary>
         /// Opens the page whose view model has that name; a page the HMI has no view for opens as in development.
+        /// A page that needs a higher role than the one logged in stays closed and the login popup opens.
         /// </summary>
         public void OpenPage(string viewModelName)
         {
             var type = typeof(ApplicationViewModel).Assembly.GetTypes()
                 .FirstOrDefault(t => t.Name == viewModelName && typeof(BasePageViewModel).IsAssignableFrom(t) && !t.IsAbstract);
-            CurrentPage = type == null
+            var page = type == null
                 ? new InDevelopmentViewModel(this, viewModelName)
                 : (BasePageViewModel)Activator.CreateInstance(type, this);
+            var roles = AddonService.GetService<IUserService>(Connection).Roles;
+            if (page.RequiredRole != null && roles.IndexOf(CurrentRole) < roles.IndexOf(page.RequiredRole))
+            {
+                ShowMessage("ForThisPageRequierRole", page.RequiredRole);
+                OpenRoleUsers();
+                return;
+            }
+            CurrentPage = page;
         }
     }
 }

@@ -38,6 +38,7 @@ class Main:
     def run(self):
         self.pick()
         self.place()
+        self.robot.dialog(""Part placed. Take the next one?"", ""Yes"", ""No"")
 ";
 
         private string _diskRoot;

@@ -3,7 +3,9 @@
 
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace RobotController
 {
@@ -147,7 +149,24 @@ namespace RobotController
                 return false;
             }
             OnStateChanged();
+            RaiseProgramDialog();
             return true;
+        }
+
+        /// <summary>
+        /// Runs the main program's first operator dialog, a line such as dialog("Text", "Yes", "No").
+        /// </summary>
+        private void RaiseProgramDialog()
+        {
+            var path = _mainProgram;
+            var line = File.Exists(Resolve(ControllerDisk, path))
+                ? ReadLines(ControllerDisk, path).FirstOrDefault(l => Regex.IsMatch(l, @"\bdialog\(\s*"""))
+                : null;
+            if (line != null)
+            {
+                var texts = Regex.Matches(line, @"""([^""]*)""").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+                RaiseDialog(texts[0], texts.Skip(1).ToList());
+            }
         }
 
         /// <summary>

@@ -153,7 +153,7 @@ namespace HmiView.Tests
             keyboard.Press("robot");
             keyboard.Press("OK");
 
-            Assert.Equal(8, page.CountFind);
+            Assert.Equal(9, page.CountFind);
             Assert.Equal((1, 1), (page.ActiveFind, page.SelectedLine.Number));
             Act(page.Actions, "ButFindNext");
             Act(page.Actions, "ButFindNext");
@@ -165,7 +165,7 @@ namespace HmiView.Tests
             page.MoveFind(-1);
             page.MoveFind(-1);
             page.MoveFind(-1);
-            Assert.Equal((8, 14), (page.ActiveFind, page.SelectedLine.Number));
+            Assert.Equal((9, 19), (page.ActiveFind, page.SelectedLine.Number));
             Assert.Equal((0, -1), (page.Lines[5].ActiveFind, page.Lines[5].FindIndex));
             page.FindWordCommand.Execute("missing");
             Assert.Equal((0, 0), (page.CountFind, page.ActiveFind));

@@ -13,7 +13,7 @@ namespace HmiView.Tests
 {
     public class InputPopupsTests
     {
-        private readonly ApplicationViewModel _app = new ApplicationViewModel("InputPopupsTests", () => { });
+        private readonly ApplicationViewModel _app = new TestConnection().App;
 
         private NumpadViewModel OpenNumpad(string value, ParamType type, List<string> accepted)
         {

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using HmiViewModel.MessageBoxViews.MessageBoxContents;
+using HmiViewModel.TouchKeyboard;
+using HmiViewModel.ViewModels.Configurations.SecurityConfiguration;
 using HmiViewModel.ViewModels.Dialog;
 using HmiViewModel.ViewModels.Notification;
 using Xunit;
@@ -68,8 +70,10 @@ namespace HmiView.Tests
             connection.App.OpenPage("DialogPageViewModel");
             var page = Assert.IsType<DialogPageViewModel>(connection.App.CurrentPage);
 
-            connection.Controller.RaiseDialog("Part placed?", new List<string> { "Yes", "No" });
-            Assert.True(TestConnection.WaitFor(() => page.Dialog?.Text == "Part placed?"));
+            connection.Controller.MainProgram = "main.py";
+            connection.Controller.DrivesOn = true;
+            connection.App.StartProgramCommand.Execute(null);
+            Assert.True(TestConnection.WaitFor(() => page.Dialog?.Text == "Part placed. Take the next one?"));
             page.AnswerCommand.Execute("No");
 
             Assert.Equal(1, connection.Controller.LastDialogAnswer);
@@ -89,6 +93,8 @@ namespace HmiView.Tests
 
             app.RoleUsersCommand.Execute(null);
             var login = app.RoleUsers;
+            login.EditPasswordCommand.Execute(null);
+            Assert.True(Assert.IsType<TouchKeyboardViewModel>(app.Popup).IsPassword);
             login.SelectedRole = "Technologist";
             login.Password = "admin";
             login.AcceptCommand.Execute(null);
@@ -106,6 +112,22 @@ namespace HmiView.Tests
             app.RoleUsers.CancelCommand.Execute(null);
             Assert.Null(app.RoleUsers);
             Assert.Equal("Technologist", connection.Controller.CurrentRole);
+        }
+
+        [Fact]
+        public void PageThatNeedsAHigherRoleOpensTheLoginInstead()
+        {
+            var app = new TestConnection().App;
+
+            app.OpenPage(nameof(SecurityConfigurationViewModel));
+            Assert.Null(app.CurrentPage);
+            Assert.Equal("ForThisPageRequierRole", ((Message)app.Message).Text);
+            app.RoleUsers.SelectedRole = "Administrator";
+            app.RoleUsers.Password = "admin";
+            app.RoleUsers.AcceptCommand.Execute(null);
+
+            app.OpenPage(nameof(SecurityConfigurationViewModel));
+            Assert.IsType<SecurityConfigurationViewModel>(app.CurrentPage);
         }
     }
 }

@@ -6,6 +6,7 @@ using HmiModel.Robot;
 using HmiViewModel.UserControls.Widgets;
 using HmiViewModel.ViewModels;
 using HmiViewModel.ViewModels.CurrentPosition;
+using HmiViewModel.ViewModels.GlobalVariables;
 using Xunit;
 
 namespace HmiView.Tests
@@ -120,6 +121,9 @@ namespace HmiView.Tests
 
             var shown = Assert.Single(variables.Variables);
             Assert.Equal(("feedRate", "250.0"), (shown.NameParam.Key, shown.CurrentValue));
+            var page = new GlobalVariablesViewModel(app);
+            page.SetValue(page.Variables.Single(v => v.NameParam.Key == "feedRate"), "300.0");
+            Assert.Equal("300.0", Assert.Single(variables.Variables).CurrentValue);
             variables.Toggle("feedRate");
             Assert.Empty(variables.Variables);
         }

@@ -2,7 +2,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
 using HmiModel.RcProgram;
+using HmiViewModel.AddonManager;
 using HmiViewModel.Commands;
+using HmiViewModel.Services;
 using HmiViewModel.ViewModels;
 
 namespace HmiViewModel.UserControls.Widgets
@@ -20,6 +22,7 @@ namespace HmiViewModel.UserControls.Widgets
             ChooseCommand = new RelayCommand(() => Application.ChooseItem("GlobalVariablesWidget", Robot.Variables.Cast<object>().ToList(),
                 item => Toggle(((RcProgramCommandParams)item).NameParam.Key)));
             Robot.StateChanged += (sender, e) => Refresh();
+            AddonService.GetService<IControllerDataService>(application.Connection).VariablesChanged += (sender, e) => Refresh();
         }
 
         /// <summary>

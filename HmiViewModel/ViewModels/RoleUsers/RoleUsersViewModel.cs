@@ -24,8 +24,8 @@ namespace HmiViewModel.ViewModels.RoleUsers
             _service = AddonService.GetService<IUserService>(application.Connection);
             Roles = _service.Roles;
             _selectedRole = _service.CurrentRole;
-            EditPasswordCommand = new RelayCommand(() => application.EditValue("HeaderInputPasswordUserRole", Password,
-                ParamType.String, text => Password = text));
+            EditPasswordCommand = new RelayCommand(() => application.EditPassword("HeaderInputPasswordUserRole",
+                text => Password = text));
             AcceptCommand = new RelayCommand(Accept);
             CancelCommand = new RelayCommand(application.CloseRoleUsers);
         }

@@ -9,5 +9,10 @@ namespace HmiViewModel.ViewModels.Configurations.SecurityConfiguration
             : base(application, "SecurityConfiguration")
         {
         }
+
+        /// <summary>
+        /// Only an administrator edits the controller's security.
+        /// </summary>
+        public override string RequiredRole => "Administrator";
     }
 }

@@ -1203,7 +1203,7 @@ namespace HmiView.UserControls
                 {
                     lines = text.Substring(0, (int)y);
 
-                    while (Regex.IsMatch(lines, @"\w$") && text.Length > num2 && y > 1)
+                    while (Regex.IsMatch(lines, @"\w$") && text.Length > num2 && Regex.IsMatch(lines, @"\W"))
                     {
                         y--;
                         lines = text.Substring(0, (int)y);
@@ -1251,7 +1251,7 @@ namespace HmiView.UserControls
                 {
                     lines = text.Substring(0, (int)y);
 
-                    while (Regex.IsMatch(lines, @"\w$") && text.Length > num2 && y > 1)
+                    while (Regex.IsMatch(lines, @"\w$") && text.Length > num2 && Regex.IsMatch(lines, @"\W"))
                     {
                         y--;
                         lines = text.Substring(0, (int)y);
@@ -1307,7 +1307,7 @@ namespace HmiView.UserControls
                 {
                     lines = text.Substring(0, (int)y);
 
-                    while (Regex.IsMatch(lines, @"\w$") && text.Length > num2 && y > 1)
+                    while (Regex.IsMatch(lines, @"\w$") && text.Length > num2 && Regex.IsMatch(lines, @"\W"))
                     {
                         y--;
                         lines = text.Substring(0, (int)y);
@@ -1357,7 +1357,7 @@ namespace HmiView.UserControls
                 {
                     lines = text.Substring(0, (int)y);
 
-                    while (Regex.IsMatch(lines, @"\w$") && text.Length > num2 && y > 1)
+                    while (Regex.IsMatch(lines, @"\w$") && text.Length > num2 && Regex.IsMatch(lines, @"\W"))
                     {
                         y--;
                         lines = text.Substring(0, (int)y);
