@@ -13,18 +13,6 @@ namespace HmiView.Views.ProgramControl
         {
             InitializeComponent();
         }
-
-        /// <summary>
-        /// Scrolls the program's lines to the line selected (by a class or method, or by a search).
-        /// </summary>
-        private void OnLineSelected(object sender, SelectionChangedEventArgs e)
-        {
-            var lines = (ListBox)sender;
-            if (lines.SelectedItem != null)
-            {
-                lines.ScrollIntoView(lines.SelectedItem);
-            }
-        }
     }
 
     internal class ConverterButtonContentToIcon : BaseStringToTemplateConverter
