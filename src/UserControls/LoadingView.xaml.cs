@@ -38,12 +38,12 @@ namespace HmiView.UserControls
                 if (!oldValue && newValue)
                 {
                     obj.Visibility = Visibility.Visible;
-                    ((Storyboard)obj.Resources["RotateAnimation"]).Begin();
+                    ((Storyboard)obj.Resources["RotateAnimation"]).Begin(obj, true);
                 }
                 else
                 {
                     obj.Visibility = Visibility.Collapsed;
-                    ((Storyboard)obj.Resources["RotateAnimation"]).Stop();
+                    ((Storyboard)obj.Resources["RotateAnimation"]).Stop(obj);
                 }
             }
         }
