@@ -9,7 +9,7 @@ namespace HmiViewModel.AddonManager.Services
 {
     /// <summary>
     /// Connects the HMI to the controller of its connection and tells its observers the application view model.
-    /// Observers are told on the thread that created the service.
+    /// Observers are told on the thread that called it; a lost connection is retried on the thread that created the service.
     /// </summary>
     public class ConnectionService : IConnectionService, IServiceObservable<IConnectionService, ConnectionInfo>
     {
@@ -49,7 +49,7 @@ namespace HmiViewModel.AddonManager.Services
             }
             _applicationViewModel.State = ConnectionState.Connecting;
             var connected = await Task.Run(() => controller.Connect());
-            Post(() => _applicationViewModel.State = connected ? ConnectionState.Connected : ConnectionState.NotConnected);
+            _applicationViewModel.State = connected ? ConnectionState.Connected : ConnectionState.NotConnected;
         }
 
         private void Post(Action action)
