@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using HmiModel.Folder;
+using HmiModel.Point;
 using HmiModel.RobotTask;
 using HmiModel.TreeStructure;
 using HmiViewModel.BaseClasses;
@@ -131,7 +132,11 @@ namespace HmiView.Tests
 
             Act(page.Actions, "ButOpenProgram");
             var list = Assert.IsType<ListPopupViewModel>(c.App.Popup);
-            list.ChooseCommand.Execute("programs/tool.py");
+            Assert.Equal(ListPopupKind.Hierarchy, list.Kind);
+            var folder = list.Items.OfType<TreeItemViewModel>().Single(i => i.ToString() == "programs");
+            list.ChooseCommand.Execute(folder);
+            Assert.True(folder.IsExpanded);
+            list.ChooseCommand.Execute(folder.Children.Single(i => i.ToString() == "tool.py"));
 
             Assert.Equal(10, page.Lines.Count);
             Assert.Equal(new[] { "helper 1 Method", "Tool 4 Class", "main 9 Method" },

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using HmiModel;
-using HmiModel.Point;
 using HmiModel.RcProgram;
 using HmiViewModel.HelpfulClasses;
 using HmiViewModel.TouchKeyboard;
@@ -136,18 +135,6 @@ namespace HmiView.Tests
             Assert.Equal(ListPopupKind.Recent, recent.Kind);
             Assert.Equal(new object[] { "Tool2" }, recent.RecentItems);
             recent.CancelCommand.Execute(null);
-
-            var frame = new TreeItemViewModel();
-            var point = new ShortPoint { Name = "P1" };
-            frame.Add(point);
-            _app.ChooseItem("Points", new List<object> { frame }, item => chosen = item);
-            var hierarchy = Assert.IsType<ListPopupViewModel>(_app.Popup);
-            Assert.Equal(ListPopupKind.Hierarchy, hierarchy.Kind);
-            hierarchy.ChooseCommand.Execute(frame);
-            Assert.True(frame.IsExpanded);
-            Assert.Same(hierarchy, _app.Popup);
-            hierarchy.ChooseCommand.Execute(point);
-            Assert.Same(point, chosen);
         }
 
         [Fact]

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Input;
-using HmiModel.Point;
 using HmiModel.RcProgram;
 using HmiModel.TreeStructure;
 using HmiViewModel.AddonManager;
@@ -230,23 +229,17 @@ namespace HmiViewModel.ViewModels.ProgramControl
             }
         }
 
+        // The controller disk's folders and files, in the hierarchy popup; a chosen file opens.
         private void ChooseProgram()
         {
-            var programs = new List<object>();
-            AddPrograms(_service.GetTree(_service.ControllerDisk), programs);
-            Application.ChooseItem("ButOpenProgram", programs, program => Open((string)program));
-        }
-
-        private static void AddPrograms(TreeItemViewModel folder, List<object> programs)
-        {
-            foreach (var item in folder.Children)
-            {
-                if (item is FileElement file && file.Name.EndsWith(".py"))
+            Application.ChooseItem("ButOpenProgram", _service.GetTree(_service.ControllerDisk).Children.Cast<object>().ToList(),
+                item =>
                 {
-                    programs.Add(file.Path);
-                }
-                AddPrograms(item, programs);
-            }
+                    if (item is FileElement file)
+                    {
+                        Open(file.Path);
+                    }
+                });
         }
 
         // A class or method of the line "class Name(...):" or "def name(...):".
