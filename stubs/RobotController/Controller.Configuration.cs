@@ -20,12 +20,6 @@ namespace RobotController
 
         private Dictionary<string, ConfigNode> _configurations;
 
-        /// <summary>Names of the configurations.</summary>
-        public IList<string> ConfigurationNames
-        {
-            get { lock (_sync) { return _configurations.Keys.ToList(); } }
-        }
-
         /// <summary>
         /// A copy of the configuration of that name, or null.
         /// </summary>

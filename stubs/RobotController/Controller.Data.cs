@@ -98,20 +98,6 @@ namespace RobotController
         }
 
         /// <summary>
-        /// Raises a notice and returns it.
-        /// </summary>
-        public Notice RaiseNotice(NoticeType type, string code, string text)
-        {
-            Notice notice;
-            lock (_sync)
-            {
-                notice = AddNotice(type, code, text).Copy();
-            }
-            OnNoticesChanged();
-            return notice;
-        }
-
-        /// <summary>
         /// Acknowledges a notice, which removes it; false when no such notice exists.
         /// </summary>
         public bool Acknowledge(int id)

@@ -121,7 +121,7 @@ class Main:
         {
             long total = disk == UsbDisk ? _settings.UsbSize : _settings.DiskSize;
             long used = new DirectoryInfo(RootOf(disk)).GetFiles("*", SearchOption.AllDirectories).Sum(f => f.Length);
-            return new DiskInfo { Name = disk, TotalSize = total, UsedSize = used, FreeSize = Math.Max(0, total - used) };
+            return new DiskInfo { Name = disk, TotalSize = total, FreeSize = Math.Max(0, total - used) };
         }
 
         /// <summary>

@@ -56,68 +56,6 @@ namespace RobotController
             get { lock (_sync) { return _tools.Select(t => t.Copy()).ToList(); } }
         }
 
-        /// <summary>
-        /// Adds a tool under a new id and returns the stored tool.
-        /// </summary>
-        public Tool AddTool(Tool tool)
-        {
-            lock (_sync)
-            {
-                var stored = tool.Copy();
-                stored.Id = _tools.Max(t => t.Id) + 1;
-                _tools.Add(stored);
-                return stored.Copy();
-            }
-        }
-
-        /// <summary>
-        /// Replaces the tool with the same id; false for the flange or an unknown id.
-        /// </summary>
-        public bool UpdateTool(Tool tool)
-        {
-            bool active;
-            lock (_sync)
-            {
-                int index = _tools.FindIndex(t => t.Id == tool.Id);
-                if (tool.Id == 0 || index < 0)
-                {
-                    return false;
-                }
-                _tools[index] = tool.Copy();
-                active = tool.Id == _activeToolId;
-            }
-            if (active)
-            {
-                OnPositionChanged();
-            }
-            return true;
-        }
-
-        /// <summary>
-        /// Deletes a tool (the flange becomes active if it was); false for the flange or an unknown id.
-        /// </summary>
-        public bool DeleteTool(int id)
-        {
-            bool active;
-            lock (_sync)
-            {
-                if (id == 0 || _tools.RemoveAll(t => t.Id == id) == 0)
-                {
-                    return false;
-                }
-                active = id == _activeToolId;
-                if (active)
-                {
-                    _activeToolId = 0;
-                }
-            }
-            if (active)
-            {
-                OnPositionChanged();
-            }
-            return true;
-        }
-
         /// <summary>User frames (copies); frame 0 is the robot base.</summary>
         public IList<Frame> Frames
         {

@@ -37,22 +37,10 @@ namespace RobotController
         /// <summary>Raised while the robot moves and when the reported position changes otherwise (zeros, tool, frame).</summary>
         public event EventHandler PositionChanged;
 
-        /// <summary>Lower axis limits in degrees (copy).</summary>
-        public double[] AxisMinimums => (double[])MinLimits.Clone();
-
-        /// <summary>Upper axis limits in degrees (copy).</summary>
-        public double[] AxisMaximums => (double[])MaxLimits.Clone();
-
         /// <summary>The six axis angles in degrees (copy): raw angle minus axis zero.</summary>
         public double[] AxisAngles
         {
             get { lock (_sync) { return Angles(); } }
-        }
-
-        /// <summary>The six axis zeros in raw degrees (copy).</summary>
-        public double[] AxisZeros
-        {
-            get { lock (_sync) { return (double[])_zeros.Clone(); } }
         }
 
         /// <summary>Tool whose centre point is reported and jogged; unknown ids are ignored.</summary>
@@ -156,18 +144,6 @@ namespace RobotController
                 {
                     StopJogTimer();
                 }
-            }
-        }
-
-        /// <summary>
-        /// Stops all jogs.
-        /// </summary>
-        public void StopJog()
-        {
-            lock (_sync)
-            {
-                Array.Clear(_jog, 0, _jog.Length);
-                StopJogTimer();
             }
         }
 

@@ -210,23 +210,6 @@ namespace RobotController
         }
 
         /// <summary>
-        /// Adds a task that is not running and has no program yet; false when the name is taken.
-        /// </summary>
-        public bool AddTask(string name, TaskKind kind)
-        {
-            lock (_sync)
-            {
-                if (string.IsNullOrEmpty(name) || kind == TaskKind.Main || FindTask(name) != null)
-                {
-                    return false;
-                }
-                _tasks.Add(new RobotTask { Name = name, Kind = kind, Program = "" });
-            }
-            OnStateChanged();
-            return true;
-        }
-
-        /// <summary>
         /// Sets the program of a task (for the main task: the main program); false for an unknown task.
         /// </summary>
         public bool SetTaskProgram(string name, string program)

@@ -34,9 +34,6 @@ namespace RobotController
         /// <summary>Raised when the connection to the HMI drops (restart, shutdown, switched off).</summary>
         public event EventHandler ConnectionLost;
 
-        /// <summary>Network address of the controller (this machine).</summary>
-        public string Address => _settings.Address;
-
         /// <summary>Name of the controller.</summary>
         public string Name => _settings.Name;
 

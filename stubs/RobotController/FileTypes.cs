@@ -36,9 +36,6 @@ namespace RobotController
         /// <summary>Total size in bytes.</summary>
         public long TotalSize { get; set; }
 
-        /// <summary>Bytes taken by the files on the disk.</summary>
-        public long UsedSize { get; set; }
-
         /// <summary>Bytes still free.</summary>
         public long FreeSize { get; set; }
     }

@@ -153,7 +153,7 @@ namespace HmiView.Tests
             var start = c.Controller.AxisAngles[axis];
             c.Controller.StartJog(CoordinateSystem.Joints, axis, 1);
             Assert.True(TestConnection.WaitFor(() => c.Controller.AxisAngles[axis] > start + 2));
-            c.Controller.StopJog();
+            c.Controller.StopJog(axis);
         }
 
         private static double Square(double x)
