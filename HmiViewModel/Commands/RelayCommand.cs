@@ -36,10 +36,5 @@ namespace HmiViewModel.Commands
                 _execute(parameter);
             }
         }
-
-        public void RaiseCanExecuteChanged()
-        {
-            CanExecuteChanged?.Invoke(this, EventArgs.Empty);
-        }
     }
 }

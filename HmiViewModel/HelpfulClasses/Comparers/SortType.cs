@@ -5,7 +5,5 @@ namespace HmiViewModel.HelpfulClasses.Comparers
     /// </summary>
     public enum SortType
     {
-        Ascending,
-        Descending
     }
 }
