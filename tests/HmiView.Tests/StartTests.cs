@@ -17,9 +17,9 @@ namespace HmiView.Tests
         {
             var connection = new TestConnection();
 
-            var viewModel = Assert.IsAssignableFrom<IMainViewModel>(connection.Info.ApplicationViewModel);
+            Assert.IsAssignableFrom<IMainViewModel>(connection.Info.ApplicationViewModel);
             Assert.Equal(ConnectionState.Connected, connection.App.State);
-            Assert.False(viewModel.IsOpenInitializeWindow || viewModel.IsOpenConnectWindow || viewModel.IsOpenNotConnectWindow);
+            Assert.False(connection.App.IsOpenInitializeWindow || connection.App.IsOpenConnectWindow || connection.App.IsOpenNotConnectWindow);
         }
 
         [Fact]
