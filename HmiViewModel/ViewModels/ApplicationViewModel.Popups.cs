@@ -13,16 +13,6 @@ namespace HmiViewModel.ViewModels
         private const int RecentItemsCount = 5;
 
         private readonly Dictionary<string, List<object>> _recentItems = new Dictionary<string, List<object>>();
-        private object _popup;
-
-        /// <summary>
-        /// The view model of the input popup open over the main window; null when none is open.
-        /// </summary>
-        public object Popup
-        {
-            get { return _popup; }
-            set { SetProperty(ref _popup, value); }
-        }
 
         /// <summary>
         /// The input popups open, the one on top last (a popup may open another, e.g. the parameters dialog a numpad).
@@ -98,18 +88,16 @@ namespace HmiViewModel.ViewModels
         }
 
         /// <summary>
-        /// Removes a closed popup; the one under it becomes the popup.
+        /// Removes a closed popup.
         /// </summary>
         internal void ClosePopup(BasePopupViewModel popup)
         {
             OpenPopups.Remove(popup);
-            Popup = OpenPopups.LastOrDefault();
         }
 
         private void OpenPopup(BasePopupViewModel popup)
         {
             OpenPopups.Add(popup);
-            Popup = popup;
         }
 
         private static string ToggleBool(string value)

@@ -33,7 +33,7 @@ namespace HmiView.Tests
             Assert.Equal(new FileInfo(Disk(c, "main.py")).Length, Assert.IsType<FileAttribute>(browser.Items[1]).Size);
 
             Act(page.Actions, "ButCreateFolder");
-            var keyboard = Assert.IsType<TouchKeyboardViewModel>(c.App.Popup);
+            var keyboard = Assert.IsType<TouchKeyboardViewModel>(c.App.OpenPopups.LastOrDefault());
             keyboard.Press("work");
             keyboard.Press("OK");
             Assert.True(Directory.Exists(Disk(c, "work")));
@@ -131,7 +131,7 @@ namespace HmiView.Tests
             var page = Open<ProgramControlViewModel>(c);
 
             Act(page.Actions, "ButOpenProgram");
-            var list = Assert.IsType<ListPopupViewModel>(c.App.Popup);
+            var list = Assert.IsType<ListPopupViewModel>(c.App.OpenPopups.LastOrDefault());
             Assert.Equal(ListPopupKind.Hierarchy, list.Kind);
             var folder = list.Items.OfType<TreeItemViewModel>().Single(i => i.ToString() == "programs");
             list.ChooseCommand.Execute(folder);
@@ -154,7 +154,7 @@ namespace HmiView.Tests
             page.Open("main.py");
 
             Act(page.Actions, "FindInCode");
-            var keyboard = Assert.IsType<TouchKeyboardViewModel>(c.App.Popup);
+            var keyboard = Assert.IsType<TouchKeyboardViewModel>(c.App.OpenPopups.LastOrDefault());
             keyboard.Press("robot");
             keyboard.Press("OK");
 

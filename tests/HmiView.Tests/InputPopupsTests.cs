@@ -17,7 +17,7 @@ namespace HmiView.Tests
         private NumpadViewModel OpenNumpad(string value, ParamType type, List<string> accepted)
         {
             _app.EditValue("Value", value, type, accepted.Add);
-            return Assert.IsType<NumpadViewModel>(_app.Popup);
+            return Assert.IsType<NumpadViewModel>(_app.OpenPopups.LastOrDefault());
         }
 
         [Fact]
@@ -25,7 +25,7 @@ namespace HmiView.Tests
         {
             string result = null;
             _app.EditValue("Name", "ab", ParamType.String, text => result = text);
-            var keyboard = Assert.IsType<TouchKeyboardViewModel>(_app.Popup);
+            var keyboard = Assert.IsType<TouchKeyboardViewModel>(_app.OpenPopups.LastOrDefault());
             void Tap(string content) => keyboard.PressCommand.Execute(keyboard.Model.Rows
                 .Append(keyboard.Model.FifthRow).SelectMany(row => row).First(key => key.Content == content).Content);
             if (keyboard.Model.Language == "ru")
@@ -42,7 +42,7 @@ namespace HmiView.Tests
 
             Assert.Equal("aQwEr й!", result);
             Assert.False(keyboard.IsOpen);
-            Assert.Null(_app.Popup);
+            Assert.Null(_app.OpenPopups.LastOrDefault());
         }
 
         [Fact]
@@ -80,7 +80,7 @@ namespace HmiView.Tests
             signal.AcceptCommand.Execute(null);
 
             Assert.Equal(new[] { "175" }, accepted);
-            Assert.Same(point, _app.Popup);
+            Assert.Same(point, _app.OpenPopups.LastOrDefault());
         }
 
         [Fact]
@@ -93,17 +93,17 @@ namespace HmiView.Tests
             ParametersViewModel OpenAndEdit()
             {
                 _app.EditParameters("Parameters", new[] { speed, limits }, edited => result = edited);
-                var dialog = Assert.IsType<ParametersViewModel>(_app.Popup);
+                var dialog = Assert.IsType<ParametersViewModel>(_app.OpenPopups.LastOrDefault());
                 dialog.EditCommand.Execute(dialog.Items[1]);
-                Assert.Same(dialog, _app.Popup);
+                Assert.Same(dialog, _app.OpenPopups.LastOrDefault());
                 foreach (var (item, key) in new[] { (0, "2"), (2, "7") })
                 {
                     dialog.EditCommand.Execute(dialog.Items[item]);
-                    var numpad = Assert.IsType<NumpadViewModel>(_app.Popup);
+                    var numpad = Assert.IsType<NumpadViewModel>(_app.OpenPopups.LastOrDefault());
                     numpad.KeyCommand.Execute(key);
                     numpad.AcceptCommand.Execute(null);
                 }
-                Assert.Same(dialog, _app.Popup);
+                Assert.Same(dialog, _app.OpenPopups.LastOrDefault());
                 return dialog;
             }
 
@@ -111,7 +111,7 @@ namespace HmiView.Tests
             Assert.Null(result);
             OpenAndEdit().AcceptCommand.Execute(null);
 
-            Assert.Null(_app.Popup);
+            Assert.Null(_app.OpenPopups.LastOrDefault());
             Assert.Equal("42", result[0].CurrentValue);
             Assert.Equal("1.57", ((RcProgramCommandParams)result[1].Children[0]).CurrentValue);
             Assert.Equal("4", speed.CurrentValue);
@@ -124,14 +124,14 @@ namespace HmiView.Tests
             object chosen = null;
             var tools = new List<object> { "Tool1", "Tool2", "Tool3" };
             _app.ChooseItem("Tools", tools, item => chosen = item);
-            var list = Assert.IsType<ListPopupViewModel>(_app.Popup);
+            var list = Assert.IsType<ListPopupViewModel>(_app.OpenPopups.LastOrDefault());
             Assert.Equal(ListPopupKind.List, list.Kind);
             list.ChooseCommand.Execute("Tool2");
             Assert.Equal("Tool2", chosen);
-            Assert.Null(_app.Popup);
+            Assert.Null(_app.OpenPopups.LastOrDefault());
 
             _app.ChooseItem("Tools", tools, item => chosen = item);
-            var recent = Assert.IsType<ListPopupViewModel>(_app.Popup);
+            var recent = Assert.IsType<ListPopupViewModel>(_app.OpenPopups.LastOrDefault());
             Assert.Equal(ListPopupKind.Recent, recent.Kind);
             Assert.Equal(new object[] { "Tool2" }, recent.RecentItems);
             recent.CancelCommand.Execute(null);
@@ -142,16 +142,16 @@ namespace HmiView.Tests
         {
             string result = null;
             _app.EditValue("offsets", "[[0.0, 1], [2, 3]]", ParamType.MatrixDouble, value => result = value);
-            var table = Assert.IsType<ArrayViewModel>(_app.Popup);
+            var table = Assert.IsType<ArrayViewModel>(_app.OpenPopups.LastOrDefault());
             table.EditCommand.Execute(table.Rows[1][0]);
-            var numpad = Assert.IsType<NumpadViewModel>(_app.Popup);
+            var numpad = Assert.IsType<NumpadViewModel>(_app.OpenPopups.LastOrDefault());
             numpad.KeyCommand.Execute("5");
             numpad.AcceptCommand.Execute(null);
             table.AcceptCommand.Execute(null);
             Assert.Equal("[[0.0, 1], [25, 3]]", result);
 
             _app.EditValue("limits", "[1, 2]", ParamType.ARRAY, value => result = value);
-            Assert.IsType<ArrayViewModel>(_app.Popup).AcceptCommand.Execute(null);
+            Assert.IsType<ArrayViewModel>(_app.OpenPopups.LastOrDefault()).AcceptCommand.Execute(null);
             Assert.Equal("[1, 2]", result);
 
             foreach (var (value, toggled) in new[] { ("1", "0"), ("false", "true"), ("True", "False") })
@@ -159,7 +159,7 @@ namespace HmiView.Tests
                 _app.EditValue("flag", value, ParamType.Bool, text => result = text);
                 Assert.Equal(toggled, result);
             }
-            Assert.Null(_app.Popup);
+            Assert.Null(_app.OpenPopups.LastOrDefault());
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using HmiViewModel.MessageBoxViews.MessageBoxContents;
 using HmiViewModel.TouchKeyboard;
 using HmiViewModel.ViewModels.Configurations.SecurityConfiguration;
@@ -94,7 +95,7 @@ namespace HmiView.Tests
             app.RoleUsersCommand.Execute(null);
             var login = app.RoleUsers;
             login.EditPasswordCommand.Execute(null);
-            Assert.True(Assert.IsType<TouchKeyboardViewModel>(app.Popup).IsPassword);
+            Assert.True(Assert.IsType<TouchKeyboardViewModel>(app.OpenPopups.LastOrDefault()).IsPassword);
             login.SelectedRole = "Technologist";
             login.Password = "admin";
             login.AcceptCommand.Execute(null);
