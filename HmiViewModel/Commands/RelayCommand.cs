@@ -22,7 +22,14 @@ namespace HmiViewModel.Commands
         {
         }
 
-        public event EventHandler CanExecuteChanged;
+        /// <summary>
+        /// Part of ICommand; never raised.
+        /// </summary>
+        public event EventHandler CanExecuteChanged
+        {
+            add { }
+            remove { }
+        }
 
         public bool CanExecute(object parameter)
         {
