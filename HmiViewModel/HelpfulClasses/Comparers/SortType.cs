@@ -5,5 +5,7 @@ namespace HmiViewModel.HelpfulClasses.Comparers
     /// </summary>
     public enum SortType
     {
+        Ascending,
+        Descending
     }
 }
