@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Input;
-using HmiModel.RcProgram;
 using HmiViewModel.AddonManager;
 using HmiViewModel.BaseClasses;
 using HmiViewModel.Commands;
