@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
 using HmiModel;
 using HmiModel.DIDO;
 using HmiModel.LogEvents;
@@ -18,12 +17,11 @@ namespace HmiViewModel.Services
     public class ControllerDataService : IControllerDataService
     {
         private readonly Controller _controller;
-        private readonly SynchronizationContext _context;
+        private readonly CreatingThread _thread = new CreatingThread();
 
         public ControllerDataService(string connection)
         {
             _controller = AddonService.GetService<IHmiControllersService>(connection).GetController(connection);
-            _context = SynchronizationContext.Current;
             _controller.NoticesChanged += OnControllerNoticesChanged;
         }
 
@@ -102,14 +100,7 @@ namespace HmiViewModel.Services
 
         private void OnControllerNoticesChanged(object sender, EventArgs e)
         {
-            if (_context == null || _context == SynchronizationContext.Current)
-            {
-                NoticesChanged?.Invoke(this, EventArgs.Empty);
-            }
-            else
-            {
-                _context.Post(state => NoticesChanged?.Invoke(this, EventArgs.Empty), null);
-            }
+            _thread.Post(() => NoticesChanged?.Invoke(this, EventArgs.Empty));
         }
     }
 }

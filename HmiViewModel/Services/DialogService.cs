@@ -1,5 +1,4 @@
 using System;
-using System.Threading;
 using HmiModel.Dialog;
 using HmiViewModel.AddonManager;
 
@@ -11,23 +10,12 @@ namespace HmiViewModel.Services
     public class DialogService : IDialogService
     {
         private readonly RobotController.Controller _controller;
-        private readonly SynchronizationContext _context;
+        private readonly CreatingThread _thread = new CreatingThread();
 
         public DialogService(string connection)
         {
             _controller = AddonService.GetService<IHmiControllersService>(connection).GetController(connection);
-            _context = SynchronizationContext.Current;
-            _controller.DialogChanged += (sender, e) =>
-            {
-                if (_context == null)
-                {
-                    DialogChanged?.Invoke(this, EventArgs.Empty);
-                }
-                else
-                {
-                    _context.Post(state => DialogChanged?.Invoke(this, EventArgs.Empty), null);
-                }
-            };
+            _controller.DialogChanged += (sender, e) => _thread.Post(() => DialogChanged?.Invoke(this, EventArgs.Empty));
         }
 
         public event EventHandler DialogChanged;

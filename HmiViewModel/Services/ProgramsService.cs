@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using HmiModel.Folder;
 using HmiModel.RobotTask;
 using HmiModel.TreeStructure;
@@ -17,13 +16,12 @@ namespace HmiViewModel.Services
     public class ProgramsService : IProgramsService
     {
         private readonly Controller _controller;
-        private readonly SynchronizationContext _context;
+        private readonly CreatingThread _thread = new CreatingThread();
 
         public ProgramsService(string connection)
         {
             _controller = AddonService.GetService<IHmiControllersService>(connection).GetController(connection);
-            _context = SynchronizationContext.Current;
-            _controller.StateChanged += (sender, e) => Post(() => TasksChanged?.Invoke(this, EventArgs.Empty));
+            _controller.StateChanged += (sender, e) => _thread.Post(() => TasksChanged?.Invoke(this, EventArgs.Empty));
         }
 
         public event EventHandler TasksChanged;
@@ -161,18 +159,6 @@ namespace HmiViewModel.Services
             catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException)
             {
                 return false;
-            }
-        }
-
-        private void Post(Action action)
-        {
-            if (_context == null || _context == SynchronizationContext.Current)
-            {
-                action();
-            }
-            else
-            {
-                _context.Post(state => action(), null);
             }
         }
     }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
 using HmiModel;
 using HmiModel.GlobalData;
 using HmiModel.RcProgram;
@@ -18,15 +17,14 @@ namespace HmiViewModel.Services
     public class RobotService : IRobotService
     {
         private readonly Controller _controller;
-        private readonly SynchronizationContext _context;
+        private readonly CreatingThread _thread = new CreatingThread();
         private CoordinateSystem _coordinateSystem;
 
         public RobotService(string connection)
         {
             _controller = AddonManager.AddonService.GetService<IHmiControllersService>(connection).GetController(connection);
-            _context = SynchronizationContext.Current;
-            _controller.StateChanged += (sender, e) => Post(StateChanged);
-            _controller.PositionChanged += (sender, e) => Post(PositionChanged);
+            _controller.StateChanged += (sender, e) => _thread.Post(() => StateChanged?.Invoke(this, EventArgs.Empty));
+            _controller.PositionChanged += (sender, e) => _thread.Post(() => PositionChanged?.Invoke(this, EventArgs.Empty));
         }
 
         public event EventHandler StateChanged;
@@ -111,17 +109,5 @@ namespace HmiViewModel.Services
             ParamType = (ParamType)Enum.Parse(typeof(ParamType), v.Type),
             CurrentValue = v.Value
         }).ToList();
-
-        private void Post(EventHandler handler)
-        {
-            if (_context == null || _context == SynchronizationContext.Current)
-            {
-                handler?.Invoke(this, EventArgs.Empty);
-            }
-            else
-            {
-                _context.Post(state => handler?.Invoke(this, EventArgs.Empty), null);
-            }
-        }
     }
 }

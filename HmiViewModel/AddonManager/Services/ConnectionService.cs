@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Threading;
 using System.Threading.Tasks;
 using HmiViewModel.Services;
 using HmiViewModel.ViewModels;
@@ -14,7 +13,7 @@ namespace HmiViewModel.AddonManager.Services
     public class ConnectionService : IConnectionService, IServiceObservable<IConnectionService, ConnectionInfo>
     {
         private readonly string _connection;
-        private readonly SynchronizationContext _context;
+        private readonly CreatingThread _thread = new CreatingThread();
         private readonly List<IServiceObserver<IConnectionService, ConnectionInfo>> _observers =
             new List<IServiceObserver<IConnectionService, ConnectionInfo>>();
         private ApplicationViewModel _applicationViewModel;
@@ -22,7 +21,6 @@ namespace HmiViewModel.AddonManager.Services
         public ConnectionService(string connection)
         {
             _connection = connection;
-            _context = SynchronizationContext.Current;
         }
 
         public void AddObserver(IServiceObserver<IConnectionService, ConnectionInfo> observer)
@@ -36,7 +34,7 @@ namespace HmiViewModel.AddonManager.Services
             if (_applicationViewModel == null)
             {
                 _applicationViewModel = new ApplicationViewModel(_connection, () => UseDefaultConnection());
-                controller.ConnectionLost += (sender, e) => Post(() =>
+                controller.ConnectionLost += (sender, e) => _thread.Post(() =>
                 {
                     _applicationViewModel.ShowError("ErrorConnectionToServerLost");
                     UseDefaultConnection();
@@ -50,18 +48,6 @@ namespace HmiViewModel.AddonManager.Services
             _applicationViewModel.State = ConnectionState.Connecting;
             var connected = await Task.Run(() => controller.Connect());
             _applicationViewModel.State = connected ? ConnectionState.Connected : ConnectionState.NotConnected;
-        }
-
-        private void Post(Action action)
-        {
-            if (_context == null || _context == SynchronizationContext.Current)
-            {
-                action();
-            }
-            else
-            {
-                _context.Post(state => action(), null);
-            }
         }
     }
 }
