@@ -23,7 +23,7 @@ namespace HmiView.Tests
         public void ExplorerListsAFolderAndCreatesCopiesAndDeletesOnTheDisks()
         {
             var c = new TestConnection();
-            var page = Open<FileExplorerViewModel>(c);
+            var page = c.OpenPage<FileExplorerViewModel>();
             var browser = page.Browser;
             Assert.Equal(new[] { "Controller", "USB" }, browser.Items.Select(i => i.Name));
 
@@ -32,24 +32,24 @@ namespace HmiView.Tests
             Assert.IsType<TreeOfFolders>(browser.Items[0]);
             Assert.Equal(new FileInfo(Disk(c, "main.py")).Length, Assert.IsType<FileAttribute>(browser.Items[1]).Size);
 
-            Act(page.Actions, "ButCreateFolder");
+            TestConnection.Press(page.Actions, "ButCreateFolder");
             var keyboard = Assert.IsType<TouchKeyboardViewModel>(c.App.OpenPopups.LastOrDefault());
             keyboard.Press("work");
             keyboard.Press("OK");
             Assert.True(Directory.Exists(Disk(c, "work")));
             browser.SelectedItem = browser.Items.Single(i => i.Name == "main.py");
-            Act(page.Actions, "ButCopy");
-            Act(page.Actions, "PreviousFolder");
+            TestConnection.Press(page.Actions, "ButCopy");
+            TestConnection.Press(page.Actions, "PreviousFolder");
             browser.SelectedItem = browser.Items.Single(i => i.Name == "USB");
-            Act(page.Actions, "ButOpen");
-            Act(page.Actions, "ButPaste");
+            TestConnection.Press(page.Actions, "ButOpen");
+            TestConnection.Press(page.Actions, "ButPaste");
             Assert.Equal("main.py", Assert.Single(browser.Items).Name);
             Assert.Equal(File.ReadAllText(Disk(c, "main.py")), File.ReadAllText(Path.Combine(c.Folder, "Usb", "main.py")));
 
             browser.Up();
             browser.Open(browser.Items[0]);
             browser.SelectedItem = browser.Items.Single(i => i.Name == "work");
-            Act(page.Actions, "ButDelete");
+            TestConnection.Press(page.Actions, "ButDelete");
             Assert.True(Directory.Exists(Disk(c, "work")));
             c.App.Message.AcceptCommand.Execute(null);
             Assert.False(Directory.Exists(Disk(c, "work")));
@@ -60,12 +60,12 @@ namespace HmiView.Tests
         public void ExplorerTellsWhyItDoesNothing()
         {
             var c = new TestConnection();
-            var page = Open<FileExplorerViewModel>(c);
+            var page = c.OpenPage<FileExplorerViewModel>();
             page.Browser.Open(page.Browser.Items[0]);
 
-            Act(page.Actions, "ButPaste");
+            TestConnection.Press(page.Actions, "ButPaste");
             Assert.Equal("NotFilesInBuffer", c.App.Message.Text);
-            Act(page.Actions, "ButDelete");
+            TestConnection.Press(page.Actions, "ButDelete");
             Assert.Equal("FileOrFolderNotSelected", c.App.Message.Text);
             page.CreateFolder("../outside");
             Assert.Equal("ErrorCantCreateFolder", c.App.Message.Text);
@@ -79,7 +79,7 @@ namespace HmiView.Tests
             File.WriteAllText(Disk(c, "programs/weld.py"), "weld()");
             File.WriteAllText(Disk(c, "programs/paint.py"), "paint()");
             Directory.CreateDirectory(Path.Combine(c.Folder, "Usb", "saved"));
-            var page = Open<TransferProgramsViewModel>(c);
+            var page = c.OpenPage<TransferProgramsViewModel>();
             var programs = page.SourceTree[0].Children.OfType<Tree>().Single().Children;
             void Choose(string name) => page.ChooseProgramCommand.Execute(programs.Single(p => ((FileElement)p).Name == name));
 
@@ -88,7 +88,7 @@ namespace HmiView.Tests
             Choose("paint.py");
             Choose("paint.py");
             page.ChooseFolderCommand.Execute(page.TargetTree[0].Children.Single());
-            Act(((TransferProgramsDownButtonsViewModel)page.DownButtons).ButtonCollection, "ButCopy");
+            TestConnection.Press(((TransferProgramsDownButtonsViewModel)page.DownButtons).ButtonCollection, "ButCopy");
 
             var saved = Path.Combine(c.Folder, "Usb", "saved");
             Assert.Equal(new[] { "main.py", "weld.py" }, Directory.GetFiles(saved).Select(Path.GetFileName).OrderBy(n => n));
@@ -104,15 +104,15 @@ namespace HmiView.Tests
         {
             var c = new TestConnection();
             var original = File.ReadAllText(Disk(c, "main.py"));
-            var page = Open<BackupViewModel>(c);
+            var page = c.OpenPage<BackupViewModel>();
 
-            Act(page.Actions, "ButCreateBackup");
+            TestConnection.Press(page.Actions, "ButCreateBackup");
             Assert.Same(Assert.Single(page.Backups), page.SelectedBackup);
 
             File.WriteAllText(Disk(c, "main.py"), "changed");
             File.WriteAllText(Disk(c, "extra.py"), "");
             Directory.Delete(Disk(c, "programs"));
-            Act(page.Actions, "ButRestoreBackup");
+            TestConnection.Press(page.Actions, "ButRestoreBackup");
 
             Assert.Equal(original, File.ReadAllText(Disk(c, "main.py")));
             Assert.False(File.Exists(Disk(c, "extra.py")));
@@ -128,9 +128,9 @@ namespace HmiView.Tests
                 "def helper():", "    pass", "# class Hidden:", "class Tool(Base):", "    def open(self):", "        pass",
                 "    def close(self):", "        pass", "def main():", "    Tool().open()"
             });
-            var page = Open<ProgramControlViewModel>(c);
+            var page = c.OpenPage<ProgramControlViewModel>();
 
-            Act(page.Actions, "ButOpenProgram");
+            TestConnection.Press(page.Actions, "ButOpenProgram");
             var list = Assert.IsType<ListPopupViewModel>(c.App.OpenPopups.LastOrDefault());
             Assert.Equal(ListPopupKind.Hierarchy, list.Kind);
             var folder = list.Items.OfType<TreeItemViewModel>().Single(i => i.ToString() == "programs");
@@ -150,22 +150,22 @@ namespace HmiView.Tests
         public void SearchCountsTheMatchesAndGoesForwardAndBackRound()
         {
             var c = new TestConnection();
-            var page = Open<ProgramControlViewModel>(c);
+            var page = c.OpenPage<ProgramControlViewModel>();
             page.Open("main.py");
 
-            Act(page.Actions, "FindInCode");
+            TestConnection.Press(page.Actions, "FindInCode");
             var keyboard = Assert.IsType<TouchKeyboardViewModel>(c.App.OpenPopups.LastOrDefault());
             keyboard.Press("robot");
             keyboard.Press("OK");
 
             Assert.Equal(9, page.CountFind);
             Assert.Equal((1, 1), (page.ActiveFind, page.SelectedLine.Number));
-            Act(page.Actions, "ButFindNext");
-            Act(page.Actions, "ButFindNext");
-            Act(page.Actions, "ButFindNext");
+            TestConnection.Press(page.Actions, "ButFindNext");
+            TestConnection.Press(page.Actions, "ButFindNext");
+            TestConnection.Press(page.Actions, "ButFindNext");
             Assert.Equal((4, 6), (page.ActiveFind, page.SelectedLine.Number));
             Assert.Equal((2, 21), (page.FoundLine.ActiveFind, page.FoundLine.FindIndex));
-            Act(page.Actions, "ButFindPrevious");
+            TestConnection.Press(page.Actions, "ButFindPrevious");
             Assert.Equal((1, 13), (page.FoundLine.ActiveFind, page.FoundLine.FindIndex));
             page.MoveFind(-1);
             page.MoveFind(-1);
@@ -181,7 +181,7 @@ namespace HmiView.Tests
         public void MainProgramChosenInTheFileListIsTheOneStartRuns()
         {
             var c = new TestConnection();
-            var page = Open<RobotTasksViewModel>(c);
+            var page = c.OpenPage<RobotTasksViewModel>();
             page.SelectedTask = page.Tasks.Single(t => t.Kind == RobotTaskKind.MainTask);
 
             page.ChooseFile();
@@ -202,7 +202,7 @@ namespace HmiView.Tests
         {
             var c = new TestConnection();
             File.WriteAllText(Disk(c, "programs/monitor.py"), "");
-            var page = Open<RobotTasksViewModel>(c);
+            var page = c.OpenPage<RobotTasksViewModel>();
             page.StartTask();
             Assert.Equal("NotSelectedTask", c.App.Message.Text);
             page.SelectedTask = page.Tasks.Single(t => t.Kind == RobotTaskKind.BackgroundTask);
@@ -219,17 +219,6 @@ namespace HmiView.Tests
             Assert.True(page.SelectedTask.IsRunning);
             page.StopTask();
             Assert.False(c.Controller.Tasks.Single(t => t.Name == page.SelectedTask.Name).IsRunning);
-        }
-
-        private static T Open<T>(TestConnection c) where T : BasePageViewModel
-        {
-            c.App.OpenPage(typeof(T).Name);
-            return Assert.IsType<T>(c.App.CurrentPage);
-        }
-
-        private static void Act(IEnumerable<DownButton> buttons, string key)
-        {
-            buttons.Single(b => b.Content == key).Command.Execute(null);
         }
 
         private static string Disk(TestConnection c, string path)

@@ -19,11 +19,11 @@ namespace HmiView.Tests
         public void ChosenActiveToolChangesTheReportedPosition()
         {
             var c = new TestConnection();
-            var page = Open<ControlToolViewModel>(c);
+            var page = c.OpenPage<ControlToolViewModel>();
             var flange = c.Controller.GetPosition();
 
             page.SelectedTool = page.Tools.Single(t => t.Name == "Gripper");
-            Press(page.Buttons, "ButSelect");
+            TestConnection.Press(page.Buttons, "ButSelect");
 
             Assert.Equal(1, c.Controller.ActiveToolId);
             Assert.Same(page.SelectedTool, page.ActiveTool);
@@ -38,7 +38,7 @@ namespace HmiView.Tests
         {
             var c = new TestConnection();
             c.Controller.DrivesOn = true;
-            var page = Open<BaseSystemCoordinateViewModel>(c);
+            var page = c.OpenPage<BaseSystemCoordinateViewModel>();
             var origin = c.Controller.GetPosition();
             c.Controller.ActiveFrameId = 1;
 
@@ -75,7 +75,7 @@ namespace HmiView.Tests
         {
             var c = new TestConnection();
             c.Controller.ActiveFrameId = 1;
-            var page = Open<EditPointsViewModel>(c);
+            var page = c.OpenPage<EditPointsViewModel>();
 
             page.TeachPoint("P1", false);
 
@@ -88,7 +88,7 @@ namespace HmiView.Tests
             Assert.Equal(GeometryService.JointFrameId, page.Groups.Single(g => g.Children.Cast<ShortPoint>().Any(p => p.Name == "home")).Id);
 
             c.Controller.DeleteFrame(1);
-            page = Open<EditPointsViewModel>(c);
+            page = c.OpenPage<EditPointsViewModel>();
             var lost = page.Groups.SelectMany(g => g.Children).Cast<ShortPoint>().Single(p => p.Name == "P1");
             Assert.Equal(GeometryService.FrameNotFoundId, lost.BaseSystemId);
             Assert.Equal(GeometryService.FrameNotFoundId, ((HmiModel.GlobalData.ShortInfo)lost.Parent).Id);
@@ -102,20 +102,20 @@ namespace HmiView.Tests
         public void AxisZeroSetByCalibrationChangesTheReportedAngle()
         {
             var c = new TestConnection();
-            var page = Open<CalibrationRobotViewModel>(c);
+            var page = c.OpenPage<CalibrationRobotViewModel>();
             Assert.Equal(90, page.Angles[4]);
 
-            Press(page.Buttons, "Next");
+            TestConnection.Press(page.Buttons, "Next");
             Assert.Equal(0, page.Step);
             page.SelectedIndex = 4;
-            Press(page.Buttons, "Next");
+            TestConnection.Press(page.Buttons, "Next");
             Assert.Equal("Axis5", page.Picture);
-            Press(page.Buttons, "Cancel");
+            TestConnection.Press(page.Buttons, "Cancel");
             Assert.Equal(90, c.Controller.AxisAngles[4]);
 
             page.SelectedIndex = 4;
-            Press(page.Buttons, "Next");
-            Press(page.Buttons, "Next");
+            TestConnection.Press(page.Buttons, "Next");
+            TestConnection.Press(page.Buttons, "Next");
 
             Assert.Equal(0, c.Controller.AxisAngles[4]);
             Assert.Equal((2, 0.0), (page.Step, page.AxisAngle));
@@ -125,7 +125,7 @@ namespace HmiView.Tests
         public void EditedParameterSetIsStored()
         {
             var c = new TestConnection();
-            var page = Open<CompositeParametersViewModel>(c);
+            var page = c.OpenPage<CompositeParametersViewModel>();
             page.SelectedSet = "Motion";
             var edited = page.Parameters;
             edited.Single(p => p.NameParam.Key == "Velocity").CurrentValue = "300.0";
@@ -135,17 +135,6 @@ namespace HmiView.Tests
             Assert.Equal("300.0", c.Controller.GetParameterSet("Motion").Parameters.Single(p => p.Name == "Velocity").Value);
             Assert.Equal("Double", c.Controller.GetParameterSet("Motion").Parameters.Single(p => p.Name == "Velocity").Type);
             Assert.Equal("300.0", page.Parameters.Single(p => p.NameParam.Key == "Velocity").CurrentValue);
-        }
-
-        private static T Open<T>(TestConnection c) where T : BasePageViewModel
-        {
-            c.App.OpenPage(typeof(T).Name);
-            return Assert.IsType<T>(c.App.CurrentPage);
-        }
-
-        private static void Press(IList<DownButton> buttons, string key)
-        {
-            buttons.Single(b => b.Content == key).Command.Execute(null);
         }
 
         private static void Jog(TestConnection c, int axis)

@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using HmiViewModel;
 using HmiViewModel.AddonManager;
 using HmiViewModel.AddonManager.Services;
+using HmiViewModel.BaseClasses;
 using HmiViewModel.Services;
 using HmiViewModel.ViewModels;
 using RobotController;
@@ -53,6 +56,23 @@ namespace HmiView.Tests
         public T GetService<T>() where T : class
         {
             return AddonService.GetService<T>(Name);
+        }
+
+        /// <summary>
+        /// Opens the page of view model T as the menu does and hands it back.
+        /// </summary>
+        public T OpenPage<T>() where T : BasePageViewModel
+        {
+            App.OpenPage(typeof(T).Name);
+            return Assert.IsType<T>(App.CurrentPage);
+        }
+
+        /// <summary>
+        /// Presses the down button with that text key.
+        /// </summary>
+        public static void Press(IEnumerable<DownButton> buttons, string key)
+        {
+            buttons.Single(b => b.Content == key).Command.Execute(null);
         }
 
         void IServiceObserver<IConnectionService, ConnectionInfo>.OnChange(ConnectionInfo values)
