@@ -18,7 +18,6 @@ namespace HmiView.UserControls
     {
         private const string WORD_PATTERN = @"[\p{L}0-9_]";
         private const string HIGHLIGHT_PATTERN = "{0}|.";
-        private const string SERVICE_CHAR = @"[.\[\]<>*()?+\\|&]";
         private Regex _wordChar = new Regex(WORD_PATTERN);
         private readonly Dictionary<int, int> _strings = new Dictionary<int, int>();
 
