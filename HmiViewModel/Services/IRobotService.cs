@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using HmiModel.GlobalData;
-using HmiModel.RcProgram;
 using HmiModel.Robot;
 
 namespace HmiViewModel.Services
@@ -76,10 +75,5 @@ namespace HmiViewModel.Services
         /// X, Y, Z (mm), A, B, C (deg) of the active tool in the active frame.
         /// </summary>
         double[] Position { get; }
-
-        /// <summary>
-        /// The global variables with their current values.
-        /// </summary>
-        IList<RcProgramCommandParams> Variables { get; }
     }
 }

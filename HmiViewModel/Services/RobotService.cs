@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using HmiModel;
 using HmiModel.GlobalData;
-using HmiModel.RcProgram;
 using RobotController;
 using CoordinateSystem = HmiModel.Robot.CoordinateSystem;
 using OperationMode = HmiModel.Robot.OperationMode;
@@ -102,12 +100,5 @@ namespace HmiViewModel.Services
         public double[] AxisAngles => _controller.AxisAngles;
 
         public double[] Position => _controller.GetPosition().ToArray();
-
-        public IList<RcProgramCommandParams> Variables => _controller.Variables.Select(v => new RcProgramCommandParams
-        {
-            NameParam = new ModulAndKey(null, v.Name),
-            ParamType = (ParamType)Enum.Parse(typeof(ParamType), v.Type),
-            CurrentValue = v.Value
-        }).ToList();
     }
 }

@@ -73,7 +73,7 @@ namespace RobotController
             get { lock (_sync) { return _lastPowerCommand; } }
         }
 
-        /// <summary>Time zone id of the controller clock, e.g. "utc_p03_00".</summary>
+        /// <summary>Time zone id of the controller clock, e.g. "utc_p3_00".</summary>
         public string TimeZone
         {
             get { lock (_sync) { return _timeZone; } }

@@ -15,14 +15,16 @@ namespace HmiViewModel.UserControls.Widgets
     public class GlobalVariablesWidgetViewModel : BaseWidgetViewModel
     {
         private readonly List<string> _chosen = new List<string>();
+        private readonly IControllerDataService _data;
 
         public GlobalVariablesWidgetViewModel(ApplicationViewModel application)
             : base(application)
         {
-            ChooseCommand = new RelayCommand(() => Application.ChooseItem("GlobalVariablesWidget", Robot.Variables.Cast<object>().ToList(),
+            _data = AddonService.GetService<IControllerDataService>(application.Connection);
+            ChooseCommand = new RelayCommand(() => Application.ChooseItem("GlobalVariablesWidget", _data.GetVariables().Cast<object>().ToList(),
                 item => Toggle(((RcProgramCommandParams)item).NameParam.Key)));
             Robot.StateChanged += (sender, e) => Refresh();
-            AddonService.GetService<IControllerDataService>(application.Connection).VariablesChanged += (sender, e) => Refresh();
+            _data.VariablesChanged += (sender, e) => Refresh();
         }
 
         /// <summary>
@@ -46,7 +48,7 @@ namespace HmiViewModel.UserControls.Widgets
 
         protected override void Refresh()
         {
-            Variables = Robot.Variables.Where(v => _chosen.Contains(v.NameParam.Key)).ToList();
+            Variables = _data.GetVariables().Where(v => _chosen.Contains(v.NameParam.Key)).ToList();
             OnPropertyChanged(nameof(Variables));
         }
     }
