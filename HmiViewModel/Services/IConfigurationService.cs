@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
+using HmiModel;
 using HmiModel.Folder;
 using HmiModel.RcProgram;
 using HmiViewModel.Configurations;
@@ -37,5 +39,27 @@ namespace HmiViewModel.Services
         /// Writes the configurations to the settings file.
         /// </summary>
         Task SaveHmiConfigurationsAsync();
+    }
+
+    /// <summary>
+    /// Stores values of one HMI configuration through the configuration service.
+    /// </summary>
+    public static class ConfigurationServiceExtensions
+    {
+        /// <summary>
+        /// Stores the parameters' values in the configuration of that name and saves the configurations.
+        /// </summary>
+        public static async Task SaveHmiValuesAsync(this IConfigurationService service, string configName,
+            params (string Name, string Value)[] values)
+        {
+            var config = await service.GetConfigByName(configName);
+            if (config != null)
+            {
+                await service.ChangeConfigHmiAsync(config, config, values
+                    .Select(v => new RcProgramCommandParams { NameParam = new ModulAndKey(configName, v.Name), CurrentValue = v.Value })
+                    .ToList());
+                await service.SaveHmiConfigurationsAsync();
+            }
+        }
     }
 }

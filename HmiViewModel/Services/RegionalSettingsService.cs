@@ -1,7 +1,4 @@
-using System.Collections.Generic;
 using System.Threading.Tasks;
-using HmiModel;
-using HmiModel.RcProgram;
 using HmiViewModel.AddonManager;
 using HmiViewModel.Configurations;
 using RobotController;
@@ -28,17 +25,9 @@ namespace HmiViewModel.Services
             set { _controller.TimeZone = value; }
         }
 
-        public async Task SaveLanguageAsync(string language)
+        public Task SaveLanguageAsync(string language)
         {
-            var config = await _configuration.GetConfigByName(nameof(RegionalSettings));
-            if (config != null)
-            {
-                await _configuration.ChangeConfigHmiAsync(config, config, new List<RcProgramCommandParams>
-                {
-                    new RcProgramCommandParams { NameParam = (ModulAndKey)nameof(RegionalSettings.Language), CurrentValue = language }
-                });
-                await _configuration.SaveHmiConfigurationsAsync();
-            }
+            return _configuration.SaveHmiValuesAsync(nameof(RegionalSettings), (nameof(RegionalSettings.Language), language));
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using HmiModel;
 using HmiModel.RcProgram;
 using HmiViewModel.AddonManager;
 using HmiViewModel.BaseClasses;
@@ -53,13 +52,7 @@ namespace HmiViewModel.ViewModels.ScreenResolution
 
         private async void Store(string[] size)
         {
-            var config = await _service.GetConfigByName(nameof(ScreenConfiguration));
-            await _service.ChangeConfigHmiAsync(config, config, new List<RcProgramCommandParams>
-            {
-                new RcProgramCommandParams { NameParam = new ModulAndKey(config.Name, "Width"), CurrentValue = size[0] },
-                new RcProgramCommandParams { NameParam = new ModulAndKey(config.Name, "Height"), CurrentValue = size[1] }
-            });
-            await _service.SaveHmiConfigurationsAsync();
+            await _service.SaveHmiValuesAsync(nameof(ScreenConfiguration), ("Width", size[0]), ("Height", size[1]));
         }
     }
 }
