@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using HmiModel.RcProgram;
+using HmiModel.TreeStructure;
 using HmiViewModel.TouchKeyboard;
 using HmiViewModel.ViewModels.Popups;
 
@@ -66,10 +67,11 @@ namespace HmiViewModel.ViewModels
             {
                 _recentItems[key] = recent = new List<object>();
             }
-            OpenPopup(new ListPopupViewModel(this, headerKey, items, recent.Where(items.Contains).ToList(), item =>
+            var recentItems = recent.Select(id => items.FirstOrDefault(item => Equals(Identity(item), id))).Where(item => item != null);
+            OpenPopup(new ListPopupViewModel(this, headerKey, items, recentItems.ToList(), item =>
             {
-                recent.Remove(item);
-                recent.Insert(0, item);
+                recent.Remove(Identity(item));
+                recent.Insert(0, Identity(item));
                 if (recent.Count > RecentItemsCount)
                 {
                     recent.RemoveAt(RecentItemsCount);
@@ -98,6 +100,12 @@ namespace HmiViewModel.ViewModels
         private void OpenPopup(BasePopupViewModel popup)
         {
             OpenPopups.Add(popup);
+        }
+
+        // What an item stands for, as callers build new items each time: a file's path, a variable's name, or the item itself.
+        private static object Identity(object item)
+        {
+            return (item as DiskElement)?.Path ?? (item as RcProgramCommandParams)?.NameParam?.ToString() ?? item;
         }
 
         private static string ToggleBool(string value)

@@ -4,6 +4,7 @@ using HmiModel;
 using HmiModel.RcProgram;
 using HmiViewModel.HelpfulClasses;
 using HmiViewModel.TouchKeyboard;
+using HmiViewModel.UserControls.Widgets;
 using HmiViewModel.ViewModels;
 using HmiViewModel.ViewModels.Popups;
 using Xunit;
@@ -119,21 +120,21 @@ namespace HmiView.Tests
         }
 
         [Fact]
-        public void ListPopupHandsBackTheChosenItemAndOffersItAgainAsRecent()
+        public void ListPopupHandsBackTheChosenVariableAndOffersItAgainAsRecent()
         {
-            object chosen = null;
-            var tools = new List<object> { "Tool1", "Tool2", "Tool3" };
-            _app.ChooseItem("Tools", tools, item => chosen = item);
+            var widget = _app.Widgets.OfType<GlobalVariablesWidgetViewModel>().Single();
+            RcProgramCommandParams FeedRate(IList<object> items) => items.Cast<RcProgramCommandParams>().Single(v => v.NameParam.Key == "feedRate");
+            widget.ChooseCommand.Execute(null);
             var list = Assert.IsType<ListPopupViewModel>(_app.OpenPopups.LastOrDefault());
             Assert.Equal(ListPopupKind.List, list.Kind);
-            list.ChooseCommand.Execute("Tool2");
-            Assert.Equal("Tool2", chosen);
+            list.ChooseCommand.Execute(FeedRate(list.Items));
+            Assert.Equal("feedRate", Assert.Single(widget.Variables).NameParam.Key);
             Assert.Null(_app.OpenPopups.LastOrDefault());
 
-            _app.ChooseItem("Tools", tools, item => chosen = item);
+            widget.ChooseCommand.Execute(null);
             var recent = Assert.IsType<ListPopupViewModel>(_app.OpenPopups.LastOrDefault());
             Assert.Equal(ListPopupKind.Recent, recent.Kind);
-            Assert.Equal(new object[] { "Tool2" }, recent.RecentItems);
+            Assert.Same(FeedRate(recent.Items), Assert.Single(recent.RecentItems));
             recent.CancelCommand.Execute(null);
         }
 
