@@ -100,7 +100,7 @@ namespace HmiViewModel.ViewModels
 
         /// <summary>
         /// Opens the page whose view model has that name; a page the HMI has no view for opens as in development.
-        /// A page that needs a higher role than the one logged in stays closed and the login popup opens.
+        /// A page that needs a higher role than the one logged in stays closed; the login popup opens when its message is accepted.
         /// </summary>
         public void OpenPage(string viewModelName)
         {
@@ -112,8 +112,7 @@ namespace HmiViewModel.ViewModels
             var roles = AddonService.GetService<IUserService>(Connection).Roles;
             if (page.RequiredRole != null && roles.IndexOf(CurrentRole) < roles.IndexOf(page.RequiredRole))
             {
-                ShowMessage("ForThisPageRequierRole", page.RequiredRole);
-                OpenRoleUsers();
+                Message = CreateMessage("Information", "ForThisPageRequierRole", page.RequiredRole, OpenRoleUsers);
                 return;
             }
             CurrentPage = page;

@@ -123,6 +123,9 @@ namespace HmiView.Tests
             app.OpenPage(nameof(SecurityConfigurationViewModel));
             Assert.Null(app.CurrentPage);
             Assert.Equal("ForThisPageRequierRole", ((Message)app.Message).Text);
+            Assert.Null(app.RoleUsers);
+            app.Message.AcceptCommand.Execute(null);
+            Assert.False(app.IsOpenMessage);
             app.RoleUsers.SelectedRole = "Administrator";
             app.RoleUsers.Password = "admin";
             app.RoleUsers.AcceptCommand.Execute(null);
