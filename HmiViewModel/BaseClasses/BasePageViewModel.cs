@@ -1,5 +1,9 @@
+using System;
+using System.ComponentModel;
 using System.Windows.Input;
+using HmiViewModel.AddonManager;
 using HmiViewModel.Commands;
+using HmiViewModel.Services;
 using HmiViewModel.ViewModels;
 
 namespace HmiViewModel.BaseClasses
@@ -36,6 +40,26 @@ namespace HmiViewModel.BaseClasses
         /// The view model of the page's down buttons; null when it has none.
         /// </summary>
         public virtual object DownButtons => null;
+
+        /// <summary>
+        /// Runs onChanged on each change of the robot's position, tool or frames, until another page opens.
+        /// </summary>
+        protected void FollowRobotPosition(Action onChanged)
+        {
+            var robot = AddonService.GetService<IRobotService>(Application.Connection);
+            EventHandler positionChanged = (sender, e) => onChanged();
+            PropertyChangedEventHandler pageChanged = null;
+            pageChanged = (sender, e) =>
+            {
+                if (e.PropertyName == nameof(ApplicationViewModel.CurrentPage) && Application.CurrentPage != this)
+                {
+                    robot.PositionChanged -= positionChanged;
+                    Application.PropertyChanged -= pageChanged;
+                }
+            };
+            robot.PositionChanged += positionChanged;
+            Application.PropertyChanged += pageChanged;
+        }
     }
 
     /// <summary>

@@ -17,7 +17,7 @@ namespace HmiViewModel.Services
         event EventHandler StateChanged;
 
         /// <summary>
-        /// The position, the active tool or frame, or the jog coordinate system changed.
+        /// The position, the active tool or frame, the frames, or the jog coordinate system changed.
         /// </summary>
         event EventHandler PositionChanged;
 

@@ -84,7 +84,6 @@ namespace RobotController
                 m[r, 2] = z[r];
                 m[r, 3] = o[r];
             }
-            bool active;
             Frame frame;
             lock (_sync)
             {
@@ -95,14 +94,10 @@ namespace RobotController
                     _frames.Add(frame);
                 }
                 frame.Origin = Kinematics.ToPose(m);
-                active = frame.Id == _activeFrameId;
                 AddLog("Geometry", "Frame " + name + " taught");
                 frame = frame.Copy();
             }
-            if (active)
-            {
-                OnPositionChanged();
-            }
+            OnPositionChanged();
             return frame;
         }
 
@@ -111,23 +106,18 @@ namespace RobotController
         /// </summary>
         public bool DeleteFrame(int id)
         {
-            bool active;
             lock (_sync)
             {
                 if (id == 0 || _frames.RemoveAll(f => f.Id == id) == 0)
                 {
                     return false;
                 }
-                active = id == _activeFrameId;
-                if (active)
+                if (id == _activeFrameId)
                 {
                     _activeFrameId = 0;
                 }
             }
-            if (active)
-            {
-                OnPositionChanged();
-            }
+            OnPositionChanged();
             return true;
         }
 

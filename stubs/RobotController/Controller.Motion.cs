@@ -34,7 +34,7 @@ namespace RobotController
         private int _activeToolId;
         private int _activeFrameId;
 
-        /// <summary>Raised while the robot moves and when the reported position changes otherwise (zeros, tool, frame).</summary>
+        /// <summary>Raised while the robot moves and when the reported position changes otherwise (zeros, tool, frame, frames taught or deleted).</summary>
         public event EventHandler PositionChanged;
 
         /// <summary>The six axis angles in degrees (copy): raw angle minus axis zero.</summary>

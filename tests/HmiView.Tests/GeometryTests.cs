@@ -3,6 +3,7 @@ using System.Linq;
 using HmiModel.Point;
 using HmiViewModel.BaseClasses;
 using HmiViewModel.Services;
+using HmiViewModel.UserControls.Widgets;
 using HmiViewModel.ViewModels.CalibrationRobot;
 using HmiViewModel.ViewModels.CompositeParameters;
 using HmiViewModel.ViewModels.EditPoints;
@@ -31,6 +32,10 @@ namespace HmiView.Tests
             var tcp = c.Controller.GetPosition();
             var distance = System.Math.Sqrt(Square(tcp.X - flange.X) + Square(tcp.Y - flange.Y) + Square(tcp.Z - flange.Z));
             Assert.Equal(150, distance, 6);
+
+            var widget = c.App.Widgets.OfType<SystemCoordinateWidgetViewModel>().Single();
+            widget.SelectedTool = widget.Tools.Single(t => t.Name == "Flange");
+            Assert.Equal("Flange", page.ActiveTool.Name);
         }
 
         [Fact]
@@ -39,6 +44,7 @@ namespace HmiView.Tests
             var c = new TestConnection();
             c.Controller.DrivesOn = true;
             var page = c.OpenPage<BaseSystemCoordinateViewModel>();
+            var widget = c.App.Widgets.OfType<SystemCoordinateWidgetViewModel>().Single();
             var origin = c.Controller.GetPosition();
             c.Controller.ActiveFrameId = 1;
 
@@ -59,6 +65,7 @@ namespace HmiView.Tests
             Assert.False(page.IsWizardOpen);
             var frame = c.Controller.Frames.Single(f => f.Name == "Work");
             Assert.Equal(frame.Id, page.SelectedFrame.Id);
+            Assert.Contains(widget.CoordinateSystems, s => s.Name == "Work");
             Assert.Equal(new[] { origin.X, origin.Y, origin.Z }, new[] { frame.Origin.X, frame.Origin.Y, frame.Origin.Z }, new Near());
             c.Controller.ActiveFrameId = frame.Id;
             var third = c.Controller.GetPosition();
@@ -68,6 +75,7 @@ namespace HmiView.Tests
             page.DeleteFrame(page.SelectedFrame);
             Assert.DoesNotContain(c.Controller.Frames, f => f.Name == "Work");
             Assert.DoesNotContain(page.Frames, f => f.Name == "Work");
+            Assert.DoesNotContain(widget.CoordinateSystems, s => s.Name == "Work");
         }
 
         [Fact]
@@ -115,6 +123,9 @@ namespace HmiView.Tests
 
             page.SelectedIndex = 4;
             TestConnection.Press(page.Buttons, "Next");
+            c.Controller.DrivesOn = true;
+            Jog(c, 4);
+            Assert.True(TestConnection.WaitFor(() => page.AxisAngle == c.Controller.AxisAngles[4]));
             TestConnection.Press(page.Buttons, "Next");
 
             Assert.Equal(0, c.Controller.AxisAngles[4]);

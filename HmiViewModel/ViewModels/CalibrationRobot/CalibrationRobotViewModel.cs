@@ -32,10 +32,15 @@ namespace HmiViewModel.ViewModels.CalibrationRobot
                 new DownButton("Next", new RelayCommand(Next))
             };
             GoToStep(0);
+            FollowRobotPosition(() =>
+            {
+                Angles = _geometry.GetAxisAngles();
+                OnPropertyChanged(nameof(AxisAngle));
+            });
         }
 
         /// <summary>
-        /// The axis angles in degrees, axis 1 first.
+        /// The axis angles in degrees, axis 1 first, following the robot while it moves.
         /// </summary>
         public IList<double> Angles
         {

@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
 using HmiViewModel.AddonManager;
 using HmiViewModel.BaseClasses;
@@ -24,8 +22,7 @@ namespace HmiViewModel.ViewModels.CurrentPosition
             _robot = AddonService.GetService<IRobotService>(application.Connection);
             Axes = AxisValue.JointNames.Select(name => new AxisValue { Header = name }).ToList();
             Coordinates = AxisValue.CoordinateNames.Select(name => new AxisValue { Header = name }).ToList();
-            _robot.PositionChanged += OnPositionChanged;
-            application.PropertyChanged += OnApplicationChanged;
+            FollowRobotPosition(Refresh);
             Refresh();
         }
 
@@ -65,21 +62,6 @@ namespace HmiViewModel.ViewModels.CurrentPosition
             }
             ToolName = _robot.Tools.FirstOrDefault(t => t.Id == _robot.ActiveToolId)?.Name;
             FrameName = _robot.Frames.FirstOrDefault(f => f.Id == _robot.ActiveFrameId)?.Name;
-        }
-
-        private void OnPositionChanged(object sender, EventArgs e)
-        {
-            Refresh();
-        }
-
-        // Stops following the robot once another page is open.
-        private void OnApplicationChanged(object sender, PropertyChangedEventArgs e)
-        {
-            if (e.PropertyName == nameof(ApplicationViewModel.CurrentPage) && Application.CurrentPage != this)
-            {
-                _robot.PositionChanged -= OnPositionChanged;
-                Application.PropertyChanged -= OnApplicationChanged;
-            }
         }
     }
 }

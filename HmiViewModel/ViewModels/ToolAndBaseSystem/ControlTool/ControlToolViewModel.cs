@@ -25,6 +25,7 @@ namespace HmiViewModel.ViewModels.ToolAndBaseSystem.ControlTool
             ActiveTool = Tools.FirstOrDefault(t => t.Id == _geometry.ActiveToolId);
             SelectedTool = ActiveTool;
             Buttons = new List<DownButton> { new DownButton("ButSelect", new RelayCommand(ActivateSelectedTool)) };
+            FollowRobotPosition(() => ActiveTool = Tools.FirstOrDefault(t => t.Id == _geometry.ActiveToolId));
         }
 
         public IList<AxisFrameInfo> Tools { get; }
@@ -39,7 +40,7 @@ namespace HmiViewModel.ViewModels.ToolAndBaseSystem.ControlTool
         }
 
         /// <summary>
-        /// The tool the controller uses.
+        /// The tool the controller uses, also when it is chosen elsewhere (the coordinate-system widget).
         /// </summary>
         public AxisFrameInfo ActiveTool
         {
