@@ -117,7 +117,7 @@ namespace RobotController
         }
 
         /// <summary>
-        /// Starts the main program; refuses with a notice when no main program is chosen or the drives are off.
+        /// Starts the main program; refuses with a notice when no main program is chosen, its file does not exist or the drives are off.
         /// </summary>
         public bool StartProgram()
         {
@@ -131,6 +131,10 @@ namespace RobotController
                 if (string.IsNullOrEmpty(_mainProgram))
                 {
                     AddNotice(NoticeType.Error, "E_NO_MAIN_PROGRAM", "No main program is chosen.");
+                }
+                else if (!File.Exists(Resolve(ControllerDisk, _mainProgram)))
+                {
+                    AddNotice(NoticeType.Error, "E_MAIN_PROGRAM_NOT_FOUND", "The main program " + _mainProgram + " does not exist.");
                 }
                 else if (!_drivesOn)
                 {
@@ -170,10 +174,11 @@ namespace RobotController
         }
 
         /// <summary>
-        /// Stops the main program.
+        /// Stops the main program; its operator dialog ends with it.
         /// </summary>
         public void StopProgram()
         {
+            bool dialog;
             lock (_sync)
             {
                 if (_state == ProgramState.Stopped)
@@ -182,8 +187,14 @@ namespace RobotController
                 }
                 _state = ProgramState.Stopped;
                 AddLog("Program", "Program " + _mainProgram + " stopped");
+                dialog = _dialog != null;
+                _dialog = null;
             }
             OnStateChanged();
+            if (dialog)
+            {
+                DialogChanged?.Invoke(this, EventArgs.Empty);
+            }
         }
 
         /// <summary>Robot tasks (copies); the main task shows the main program and program state.</summary>

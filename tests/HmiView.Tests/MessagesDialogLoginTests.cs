@@ -80,6 +80,11 @@ namespace HmiView.Tests
             Assert.Equal(1, connection.Controller.LastDialogAnswer);
             Assert.Null(connection.Controller.CurrentDialog);
             Assert.True(TestConnection.WaitFor(() => page.Dialog == null));
+            connection.App.StopProgramCommand.Execute(null);
+            connection.App.StartProgramCommand.Execute(null);
+            Assert.True(TestConnection.WaitFor(() => page.Dialog != null));
+            connection.App.StopProgramCommand.Execute(null);
+            Assert.True(TestConnection.WaitFor(() => page.Dialog == null));
             page.Answer("No");
             Assert.Equal("DialogNotStarted", ((Message)connection.App.Message).Text);
         }

@@ -17,8 +17,12 @@ namespace HmiView.Tests
         public void StartThenStopChangesTheProgramStateTheUpperMenuShows()
         {
             var c = new TestConnection();
-            c.Controller.MainProgram = "main.py";
+            c.Controller.MainProgram = "gone.py";
             c.App.DrivesCommand.Execute(null);
+            c.App.StartProgramCommand.Execute(null);
+            Assert.False(c.App.IsProgramRunning);
+            Assert.Equal("E_MAIN_PROGRAM_NOT_FOUND", c.App.LastNotice.Code);
+            c.Controller.MainProgram = "main.py";
             var changed = Record(c.App);
 
             c.App.StartProgramCommand.Execute(null);
