@@ -14,7 +14,7 @@ namespace HmiViewModel.MessageBoxViews
         public string HeaderKey { get; }
 
         /// <summary>
-        /// A StringMessageBoxContent or a ManyChoiceMessageBox.
+        /// A StringMessageBoxContent.
         /// </summary>
         public object Content { get; }
     }

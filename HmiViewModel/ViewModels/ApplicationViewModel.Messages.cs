@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using HmiViewModel.Commands;
 using HmiViewModel.MessageBoxViews;
 using HmiViewModel.MessageBoxViews.MessageBoxContents;
@@ -30,7 +29,7 @@ namespace HmiViewModel.ViewModels
         public bool IsOpenMessage => Message != null;
 
         /// <summary>
-        /// The message box popup's view model (a question with several answers, or an error); null when it is closed.
+        /// The message box popup's view model (an error); null when it is closed.
         /// </summary>
         public MessageBoxBaseViewModel MessageBoxView
         {
@@ -60,18 +59,6 @@ namespace HmiViewModel.ViewModels
         public void Confirm(string textKey, string argument, Action onAccept)
         {
             Message = CreateMessage("Warning", textKey, argument, onAccept);
-        }
-
-        /// <summary>
-        /// Asks a question with several answers (localization keys); onAnswer gets the index of the chosen answer.
-        /// </summary>
-        public void Ask(string textKey, IList<string> answers, Action<int> onAnswer)
-        {
-            MessageBoxView = new MessageBoxBaseViewModel("Information", new ManyChoiceMessageBox(textKey, answers, index =>
-            {
-                MessageBoxView = null;
-                onAnswer(index);
-            }));
         }
 
         /// <summary>

@@ -37,20 +37,6 @@ namespace HmiView.Tests
         }
 
         [Fact]
-        public void ManyChoiceQuestionReturnsTheChosenAnswerAndCloses()
-        {
-            var app = new TestConnection().App;
-            var chosen = -1;
-
-            app.Ask("AcceptCloseProgramSaves", new List<string> { "Yes", "No", "Cancel" }, index => chosen = index);
-            var question = Assert.IsType<ManyChoiceMessageBox>(app.MessageBoxView.Content);
-            question.AnswerCommand.Execute("No");
-
-            Assert.Equal(1, chosen);
-            Assert.False(app.IsOpenMessageBoxView);
-        }
-
-        [Fact]
         public void LostConnectionShowsAnErrorThatOkCloses()
         {
             var connection = new TestConnection();
