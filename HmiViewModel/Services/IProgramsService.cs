@@ -27,6 +27,9 @@ namespace HmiViewModel.Services
         /// </summary>
         string UsbDisk { get; }
 
+        /// <summary>
+        /// The disks with their sizes; a disk whose folder cannot be read (a USB disk pulled out) is left out.
+        /// </summary>
         IList<DiskAttribute> GetDisks();
 
         /// <summary>

@@ -32,9 +32,12 @@ namespace HmiViewModel.Services
 
         public IList<DiskAttribute> GetDisks()
         {
-            return _controller.Disks.Select(_controller.GetDiskInfo)
-                .Select(d => new DiskAttribute { Name = d.Name, Path = "", TotalSize = d.TotalSize, FreeSize = d.FreeSize })
-                .ToList();
+            var disks = new List<DiskAttribute>();
+            foreach (var disk in _controller.Disks)
+            {
+                Do(() => disks.Add(Map(_controller.GetDiskInfo(disk))));
+            }
+            return disks;
         }
 
         public IList<DiskElement> GetContent(string disk, string path)
@@ -137,6 +140,11 @@ namespace HmiViewModel.Services
                     Fill(disk, tree);
                 }
             }
+        }
+
+        private static DiskAttribute Map(DiskInfo d)
+        {
+            return new DiskAttribute { Name = d.Name, Path = "", TotalSize = d.TotalSize, FreeSize = d.FreeSize };
         }
 
         private static DiskElement Map(FileEntry entry, DiskElement element)

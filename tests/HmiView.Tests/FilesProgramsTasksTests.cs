@@ -57,11 +57,12 @@ namespace HmiView.Tests
         }
 
         [Fact]
-        public void ExplorerTellsWhyItDoesNothing()
+        public void ExplorerLeavesOutAPulledUsbDiskAndTellsWhyItDoesNothing()
         {
             var c = new TestConnection();
+            Directory.Delete(Path.Combine(c.Folder, "Usb"));
             var page = c.OpenPage<FileExplorerViewModel>();
-            page.Browser.Open(page.Browser.Items[0]);
+            page.Browser.Open(Assert.Single(page.Browser.Items));
 
             TestConnection.Press(page.Actions, "ButPaste");
             Assert.Equal("NotFilesInBuffer", c.App.Message.Text);
