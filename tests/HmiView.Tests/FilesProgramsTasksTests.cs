@@ -68,9 +68,13 @@ namespace HmiView.Tests
             Assert.Equal("NotFilesInBuffer", c.App.Message.Text);
             TestConnection.Press(page.Actions, "ButDelete");
             Assert.Equal("FileOrFolderNotSelected", c.App.Message.Text);
-            page.CreateFolder("../outside");
+            page.CreateFolder(" ");
+            Assert.Equal("InvalidEmptyName", c.App.Message.Text);
+            page.CreateFolder("a/b");
+            Assert.Equal("InvalidNameFolderOrFileNotCorrectSymbol", c.App.Message.Text);
+            Assert.False(Directory.Exists(Disk(c, "a")));
+            page.CreateFolder("..");
             Assert.Equal("ErrorCantCreateFolder", c.App.Message.Text);
-            Assert.False(Directory.Exists(Path.Combine(c.Folder, "outside")));
         }
 
         [Fact]

@@ -42,6 +42,9 @@ namespace HmiView.Tests
             var origin = c.Controller.GetPosition();
             c.Controller.ActiveFrameId = 1;
 
+            page.BeginTeachFrame(" ");
+            Assert.False(page.IsWizardOpen);
+            Assert.Equal("InvalidEmptyName", c.App.Message.Text);
             page.BeginTeachFrame("Work");
             page.NextCommand.Execute(null);
             page.CancelCommand.Execute(null);
@@ -77,6 +80,8 @@ namespace HmiView.Tests
             c.Controller.ActiveFrameId = 1;
             var page = c.OpenPage<EditPointsViewModel>();
 
+            page.TeachPoint("", false);
+            Assert.Equal("InvalidEmptyName", c.App.Message.Text);
             page.TeachPoint("P1", false);
 
             var point = page.SelectedPoint;

@@ -46,10 +46,15 @@ namespace HmiViewModel.ViewModels.EditPoints
 
         /// <summary>
         /// Stores the robot's current position under the name (a new point, or the point of that name taught again)
-        /// and selects it.
+        /// and selects it; an empty name stores nothing.
         /// </summary>
         public void TeachPoint(string name, bool joints)
         {
+            if (string.IsNullOrWhiteSpace(name))
+            {
+                Application.ShowMessage("InvalidEmptyName");
+                return;
+            }
             _geometry.TeachPoint(name, joints);
             Refresh(name);
         }

@@ -1,4 +1,5 @@
 using System.Collections.ObjectModel;
+using System.IO;
 using HmiModel.RcProgram;
 using HmiModel.TreeStructure;
 using HmiViewModel.AddonManager;
@@ -41,11 +42,19 @@ namespace HmiViewModel.ViewModels.FileExplorer
         public ObservableCollection<DownButton> Actions { get; }
 
         /// <summary>
-        /// Creates a folder of that name in the open folder.
+        /// Creates a folder of that name in the open folder; an empty name or one with a character a file name cannot hold creates nothing.
         /// </summary>
         public void CreateFolder(string name)
         {
-            if (!_service.CreateFolder(Browser.Disk, Browser.PathOf(name)))
+            if (string.IsNullOrWhiteSpace(name))
+            {
+                Application.ShowMessage("InvalidEmptyName");
+            }
+            else if (name.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0)
+            {
+                Application.ShowMessage("InvalidNameFolderOrFileNotCorrectSymbol");
+            }
+            else if (!_service.CreateFolder(Browser.Disk, Browser.PathOf(name)))
             {
                 Application.ShowMessage("ErrorCantCreateFolder");
             }

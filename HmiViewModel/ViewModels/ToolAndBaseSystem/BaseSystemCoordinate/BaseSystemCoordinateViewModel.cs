@@ -82,10 +82,15 @@ namespace HmiViewModel.ViewModels.ToolAndBaseSystem.BaseSystemCoordinate
         public ICommand CancelCommand { get; }
 
         /// <summary>
-        /// Opens the wizard that teaches a frame of that name.
+        /// Opens the wizard that teaches a frame of that name; an empty name opens nothing.
         /// </summary>
         public void BeginTeachFrame(string name)
         {
+            if (string.IsNullOrWhiteSpace(name))
+            {
+                Application.ShowMessage("InvalidEmptyName");
+                return;
+            }
             _newFrameName = name;
             _points.Clear();
             OnStepChanged();
