@@ -75,6 +75,13 @@ namespace HmiView.Tests
             Assert.False(Directory.Exists(Disk(c, "a")));
             page.CreateFolder("..");
             Assert.Equal("ErrorCantCreateFolder", c.App.Message.Text);
+
+            page.Browser.SelectedItem = page.Browser.Items.Single(i => i.Name == "programs");
+            TestConnection.Press(page.Actions, "ButCopy");
+            page.Browser.Open(page.Browser.SelectedItem);
+            TestConnection.Press(page.Actions, "ButPaste");
+            Assert.Equal("CantCopyFolderIntoSelf", c.App.Message.Text);
+            Assert.Empty(page.Browser.Items);
         }
 
         [Fact]

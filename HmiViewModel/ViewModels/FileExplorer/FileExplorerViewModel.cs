@@ -74,13 +74,17 @@ namespace HmiViewModel.ViewModels.FileExplorer
         }
 
         /// <summary>
-        /// Copies the remembered file or folder into the open folder.
+        /// Copies the remembered file or folder into the open folder; a folder is not copied into itself or a folder inside it.
         /// </summary>
         public void Paste()
         {
             if (_copiedPath == null)
             {
                 Application.ShowMessage("NotFilesInBuffer");
+            }
+            else if (_copiedDisk == Browser.Disk && (Browser.Path + "/").StartsWith(_copiedPath + "/"))
+            {
+                Application.ShowMessage("CantCopyFolderIntoSelf");
             }
             else if (Browser.Disk != null)
             {
