@@ -112,7 +112,7 @@ namespace HmiView.Tests
         }
 
         [Fact]
-        public void BackupMadeAndRestoredGivesBackTheSameFiles()
+        public void BackupMadeAndRestoredGivesBackTheSameFilesButNotWhileTheProgramRuns()
         {
             var c = new TestConnection();
             var original = File.ReadAllText(Disk(c, "main.py"));
@@ -124,6 +124,13 @@ namespace HmiView.Tests
             File.WriteAllText(Disk(c, "main.py"), "changed");
             File.WriteAllText(Disk(c, "extra.py"), "");
             Directory.Delete(Disk(c, "programs"));
+            c.Controller.MainProgram = "main.py";
+            c.Controller.DrivesOn = true;
+            c.Controller.StartProgram();
+            TestConnection.Press(page.Actions, "ButRestoreBackup");
+            Assert.Equal("ErrorCantRestoreBackup", c.App.Message.Text);
+            Assert.Equal("changed", File.ReadAllText(Disk(c, "main.py")));
+            c.Controller.StopProgram();
             TestConnection.Press(page.Actions, "ButRestoreBackup");
 
             Assert.Equal(original, File.ReadAllText(Disk(c, "main.py")));

@@ -59,13 +59,17 @@ namespace HmiViewModel.ViewModels.Backup
         }
 
         /// <summary>
-        /// Replaces the controller disk's content with a backup.
+        /// Replaces the controller disk's content with a backup; refused while the program runs.
         /// </summary>
         public void Restore(DiskElement backup)
         {
             if (backup == null)
             {
                 Application.ShowMessage("NotSelectedBackupFile");
+            }
+            else if (Application.IsProgramRunning)
+            {
+                Application.ShowMessage("ErrorCantRestoreBackup");
             }
             else if (!_service.Restore(backup.Name))
             {
