@@ -74,7 +74,7 @@ namespace HmiView.Tests
         }
 
         [Fact]
-        public void PointTaughtFromTheCurrentPositionHoldsItIsGroupedByItsFrameAndIsDeleted()
+        public void PointTaughtFromTheCurrentPositionHoldsItIsGroupedByItsFrameAndIsDeletedAndANewPointIsOfferedAFreeName()
         {
             var c = new TestConnection();
             c.Controller.ActiveFrameId = 1;
@@ -101,6 +101,10 @@ namespace HmiView.Tests
             page.DeletePoint(lost);
             Assert.DoesNotContain(c.Controller.Points, p => p.Name == "P1");
             Assert.DoesNotContain(page.Groups.SelectMany(g => g.Children).Cast<ShortPoint>(), p => p.Name == "P1");
+
+            page.TeachPoint("P3", false);
+            TestConnection.Press(((EditPointsDownButtonsViewModel)page.DownButtons).LeftButtons, "ButCreatePoint");
+            Assert.Equal("P1", Assert.IsType<HmiViewModel.TouchKeyboard.TouchKeyboardViewModel>(c.App.OpenPopups.LastOrDefault()).Model.Text);
         }
 
         [Fact]

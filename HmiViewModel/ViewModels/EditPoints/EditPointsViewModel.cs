@@ -70,8 +70,9 @@ namespace HmiViewModel.ViewModels.EditPoints
 
         private void CreatePoint()
         {
-            var count = Groups.Sum(g => g.Children.Count);
-            Application.EditValue("CreatingPoint", "P" + (count + 1), ParamType.String, name => TeachPoint(name, false));
+            var points = Groups.SelectMany(g => g.Children).Cast<ShortPoint>().ToList();
+            var free = Enumerable.Range(1, points.Count + 1).Select(n => "P" + n).First(n => points.All(p => p.Name != n));
+            Application.EditValue("CreatingPoint", free, ParamType.String, name => TeachPoint(name, false));
         }
 
         private void RetrainSelectedPoint()
