@@ -60,10 +60,11 @@ namespace HmiView.Tests
             var first = axes.Children[0];
             page.RemoveCommand.Execute(first);
             Assert.DoesNotContain(first, page.Items);
+            page.AddCommand.Execute(axes);
             await page.Save();
 
             var stored = c.Controller.GetConfiguration(Controller.RobotConfiguration).Children.Single(n => n.IsArray);
-            Assert.Equal(Enumerable.Range(2, 6).Select(i => "Axis" + i), stored.Children.Select(n => n.Name));
+            Assert.Equal(Enumerable.Range(2, 7).Select(i => "Axis" + i), stored.Children.Select(n => n.Name));
         }
 
         [Fact]

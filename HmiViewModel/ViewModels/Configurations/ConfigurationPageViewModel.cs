@@ -91,7 +91,7 @@ namespace HmiViewModel.ViewModels.Configurations
         }
 
         /// <summary>
-        /// Adds to an array a copy of its last element, numbered after its new place.
+        /// Adds to an array a copy of its last element, numbered after its new place or, when an element has that name, the next free number.
         /// </summary>
         public void AddElement(TreeItemViewModel array)
         {
@@ -100,8 +100,11 @@ namespace HmiViewModel.ViewModels.Configurations
             {
                 return;
             }
-            var name = last is ConfigAttribute node ? node.Name : ((RcProgramCommandParams)last).NameParam.Key;
-            array.Add(Copy(last, name.TrimEnd("0123456789".ToCharArray()) + (array.Children.Count + 1)));
+            string NameOf(TreeItemViewModel item) => item is ConfigAttribute node ? node.Name : ((RcProgramCommandParams)item).NameParam.Key;
+            var prefix = NameOf(last).TrimEnd("0123456789".ToCharArray());
+            var count = array.Children.Count;
+            var name = Enumerable.Range(count + 1, count + 1).Select(n => prefix + n).First(n => array.Children.All(c => NameOf(c) != n));
+            array.Add(Copy(last, name));
             array.IsExpanded = true;
             Refresh();
         }
