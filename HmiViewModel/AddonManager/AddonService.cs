@@ -93,13 +93,19 @@ namespace HmiViewModel.AddonManager
         }
 
         /// <summary>
-        /// Installs an offered add-on: its manifest goes to a folder of the add-on's name in the add-on folder.
+        /// Installs an offered add-on: its folder on the USB disk is copied to a folder of the add-on's name in the add-on folder.
+        /// False, and nothing changes, when the same or a newer version of the add-on is installed.
         /// </summary>
-        public static void Install(string connection, Addon addon)
+        public static bool Install(string connection, Addon addon)
         {
+            var installed = GetInstalledAddons().FirstOrDefault(a => a.Name == addon.Name);
+            if (installed != null && new Version(installed.Version) >= new Version(addon.Version))
+            {
+                return false;
+            }
             var controller = GetService<IHmiControllersService>(connection).GetController(connection);
-            var folder = Directory.CreateDirectory(Path.Combine(AddonsFolder, addon.Name));
-            File.WriteAllLines(Path.Combine(folder.FullName, ManifestName), controller.ReadLines(Controller.UsbDisk, addon.Manifest));
+            CopyFolder(controller, Path.GetDirectoryName(addon.Manifest), Path.Combine(AddonsFolder, addon.Name));
+            return true;
         }
 
         /// <summary>
@@ -108,6 +114,23 @@ namespace HmiViewModel.AddonManager
         public static void Delete(Addon addon)
         {
             Directory.Delete(Path.GetDirectoryName(addon.Manifest), true);
+        }
+
+        // Copies a folder of the USB disk, with its content, to a folder of this machine.
+        private static void CopyFolder(Controller controller, string path, string target)
+        {
+            Directory.CreateDirectory(target);
+            foreach (var entry in controller.List(Controller.UsbDisk, path))
+            {
+                if (entry.IsFolder)
+                {
+                    CopyFolder(controller, entry.RelativePath, Path.Combine(target, entry.Name));
+                }
+                else
+                {
+                    File.WriteAllBytes(Path.Combine(target, entry.Name), controller.ReadBytes(Controller.UsbDisk, entry.RelativePath));
+                }
+            }
         }
 
         private static Addon ReadManifest(XDocument manifest, string path)

@@ -115,6 +115,14 @@ class Main:
         }
 
         /// <summary>
+        /// Content of a file on a disk.
+        /// </summary>
+        public byte[] ReadBytes(string disk, string path)
+        {
+            return File.ReadAllBytes(Resolve(disk, path));
+        }
+
+        /// <summary>
         /// Size information of a disk: total from the settings, used from its files.
         /// </summary>
         public DiskInfo GetDiskInfo(string disk)

@@ -115,15 +115,18 @@ namespace HmiView.Tests
             File.WriteAllText(Path.Combine(offer.FullName, AddonService.ManifestName),
                 "<Addon Name=\"" + name + "\" Version=\"1.2\"><Section Name=\"" + name + "\"><Page Name=\"WeldingViewModel\" /></Section>"
                 + "<Config Name=\"Welding\"><Param Name=\"Current\" Type=\"Double\" Value=\"120\" /></Config></Addon>");
+            File.WriteAllBytes(Path.Combine(offer.CreateSubdirectory("bin").FullName, "welding.dll"), new byte[] { 0, 255 });
             Directory.CreateDirectory(Path.Combine(c.Folder, "Usb", "other"));
 
             var offered = new AddonsViewModel(c.App);
             offered.SelectedAddon = Assert.Single(offered.Addons);
             ((AddonsDownButtonsViewModel)offered.DownButtons).RightButtons[0].Command.Execute(null);
+            Assert.Equal("InstallAddonSuccess", c.App.Message.Text);
 
             var installed = new InstalledAddonsViewModel(c.App);
             var addon = installed.Addons.Single(a => a.Name == name);
             Assert.Equal("1.2", addon.Version);
+            Assert.Equal(new byte[] { 0, 255 }, File.ReadAllBytes(Path.Combine(Path.GetDirectoryName(addon.Manifest), "bin", "welding.dll")));
             Assert.Equal(new[] { "WeldingViewModel" }, new AddonSectionViewModel(c.App).Sections.Single(s => s.Name == name).Pages);
 
             var configuration = new ConfigurationAddonViewModel(c.App);
@@ -131,6 +134,8 @@ namespace HmiView.Tests
             configuration.Select(configuration.Items.Single());
             configuration.SetValue(Param(configuration, "Current"), "150");
             await configuration.Save();
+            offered.Install(offered.SelectedAddon);
+            Assert.Equal("InstallAddonFailAlready", c.App.Message.Text);
             Assert.Equal("150", (await new ConfigurationService(addon.Manifest).GetConfigByName("Welding")).Children
                 .Cast<RcProgramCommandParams>().Single().CurrentValue);
 

@@ -31,7 +31,7 @@ namespace HmiViewModel.ViewModels.Addons
         {
             if (addon != null)
             {
-                AddonService.Install(Application.Connection, addon);
+                Application.ShowMessage(AddonService.Install(Application.Connection, addon) ? "InstallAddonSuccess" : "InstallAddonFailAlready");
             }
         }
     }
