@@ -57,19 +57,31 @@ namespace HmiView.Tests
         }
 
         [Fact]
-        public void ExplorerTellsWhyItDoesNothing()
+        public void ExplorerLeavesOutAPulledUsbDiskAndTellsWhyItDoesNothing()
         {
             var c = new TestConnection();
+            Directory.Delete(Path.Combine(c.Folder, "Usb"));
             var page = c.OpenPage<FileExplorerViewModel>();
-            page.Browser.Open(page.Browser.Items[0]);
+            page.Browser.Open(Assert.Single(page.Browser.Items));
 
             TestConnection.Press(page.Actions, "ButPaste");
             Assert.Equal("NotFilesInBuffer", c.App.Message.Text);
             TestConnection.Press(page.Actions, "ButDelete");
             Assert.Equal("FileOrFolderNotSelected", c.App.Message.Text);
-            page.CreateFolder("../outside");
+            page.CreateFolder(" ");
+            Assert.Equal("InvalidEmptyName", c.App.Message.Text);
+            page.CreateFolder("a/b");
+            Assert.Equal("InvalidNameFolderOrFileNotCorrectSymbol", c.App.Message.Text);
+            Assert.False(Directory.Exists(Disk(c, "a")));
+            page.CreateFolder("..");
             Assert.Equal("ErrorCantCreateFolder", c.App.Message.Text);
-            Assert.False(Directory.Exists(Path.Combine(c.Folder, "outside")));
+
+            page.Browser.SelectedItem = page.Browser.Items.Single(i => i.Name == "programs");
+            TestConnection.Press(page.Actions, "ButCopy");
+            page.Browser.Open(page.Browser.SelectedItem);
+            TestConnection.Press(page.Actions, "ButPaste");
+            Assert.Equal("CantCopyFolderIntoSelf", c.App.Message.Text);
+            Assert.Empty(page.Browser.Items);
         }
 
         [Fact]
@@ -100,7 +112,7 @@ namespace HmiView.Tests
         }
 
         [Fact]
-        public void BackupMadeAndRestoredGivesBackTheSameFiles()
+        public void BackupMadeAndRestoredGivesBackTheSameFilesButNotWhileTheProgramRuns()
         {
             var c = new TestConnection();
             var original = File.ReadAllText(Disk(c, "main.py"));
@@ -112,6 +124,13 @@ namespace HmiView.Tests
             File.WriteAllText(Disk(c, "main.py"), "changed");
             File.WriteAllText(Disk(c, "extra.py"), "");
             Directory.Delete(Disk(c, "programs"));
+            c.Controller.MainProgram = "main.py";
+            c.Controller.DrivesOn = true;
+            c.Controller.StartProgram();
+            TestConnection.Press(page.Actions, "ButRestoreBackup");
+            Assert.Equal("ErrorCantRestoreBackup", c.App.Message.Text);
+            Assert.Equal("changed", File.ReadAllText(Disk(c, "main.py")));
+            c.Controller.StopProgram();
             TestConnection.Press(page.Actions, "ButRestoreBackup");
 
             Assert.Equal(original, File.ReadAllText(Disk(c, "main.py")));

@@ -48,6 +48,9 @@ namespace HmiView.Tests
             var origin = c.Controller.GetPosition();
             c.Controller.ActiveFrameId = 1;
 
+            page.BeginTeachFrame(" ");
+            Assert.False(page.IsWizardOpen);
+            Assert.Equal("InvalidEmptyName", c.App.Message.Text);
             page.BeginTeachFrame("Work");
             page.NextCommand.Execute(null);
             page.CancelCommand.Execute(null);
@@ -79,12 +82,14 @@ namespace HmiView.Tests
         }
 
         [Fact]
-        public void PointTaughtFromTheCurrentPositionHoldsItIsGroupedByItsFrameAndIsDeleted()
+        public void PointTaughtFromTheCurrentPositionHoldsItIsGroupedByItsFrameAndIsDeletedAndANewPointIsOfferedAFreeName()
         {
             var c = new TestConnection();
             c.Controller.ActiveFrameId = 1;
             var page = c.OpenPage<EditPointsViewModel>();
 
+            page.TeachPoint("", false);
+            Assert.Equal("InvalidEmptyName", c.App.Message.Text);
             page.TeachPoint("P1", false);
 
             var point = page.SelectedPoint;
@@ -104,6 +109,10 @@ namespace HmiView.Tests
             page.DeletePoint(lost);
             Assert.DoesNotContain(c.Controller.Points, p => p.Name == "P1");
             Assert.DoesNotContain(page.Groups.SelectMany(g => g.Children).Cast<ShortPoint>(), p => p.Name == "P1");
+
+            page.TeachPoint("P3", false);
+            TestConnection.Press(((EditPointsDownButtonsViewModel)page.DownButtons).LeftButtons, "ButCreatePoint");
+            Assert.Equal("P1", Assert.IsType<HmiViewModel.TouchKeyboard.TouchKeyboardViewModel>(c.App.OpenPopups.LastOrDefault()).Model.Text);
         }
 
         [Fact]

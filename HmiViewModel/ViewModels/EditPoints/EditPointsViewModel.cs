@@ -46,10 +46,15 @@ namespace HmiViewModel.ViewModels.EditPoints
 
         /// <summary>
         /// Stores the robot's current position under the name (a new point, or the point of that name taught again)
-        /// and selects it.
+        /// and selects it; an empty name stores nothing.
         /// </summary>
         public void TeachPoint(string name, bool joints)
         {
+            if (string.IsNullOrWhiteSpace(name))
+            {
+                Application.ShowMessage("InvalidEmptyName");
+                return;
+            }
             _geometry.TeachPoint(name, joints);
             Refresh(name);
         }
@@ -65,8 +70,9 @@ namespace HmiViewModel.ViewModels.EditPoints
 
         private void CreatePoint()
         {
-            var count = Groups.Sum(g => g.Children.Count);
-            Application.EditValue("CreatingPoint", "P" + (count + 1), ParamType.String, name => TeachPoint(name, false));
+            var points = Groups.SelectMany(g => g.Children).Cast<ShortPoint>().ToList();
+            var free = Enumerable.Range(1, points.Count + 1).Select(n => "P" + n).First(n => points.All(p => p.Name != n));
+            Application.EditValue("CreatingPoint", free, ParamType.String, name => TeachPoint(name, false));
         }
 
         private void RetrainSelectedPoint()
