@@ -22,10 +22,10 @@ namespace HmiViewModel.ViewModels.ToolAndBaseSystem.ControlTool
         {
             _geometry = AddonService.GetService<IGeometryService>(application.Connection);
             Tools = _geometry.GetTools();
-            ActiveTool = Tools.FirstOrDefault(t => t.Id == _geometry.ActiveToolId);
+            ShowActiveTool();
             SelectedTool = ActiveTool;
             Buttons = new List<DownButton> { new DownButton("ButSelect", new RelayCommand(ActivateSelectedTool)) };
-            FollowRobotPosition(() => ActiveTool = Tools.FirstOrDefault(t => t.Id == _geometry.ActiveToolId));
+            FollowRobotPosition(ShowActiveTool);
         }
 
         public IList<AxisFrameInfo> Tools { get; }
@@ -58,8 +58,13 @@ namespace HmiViewModel.ViewModels.ToolAndBaseSystem.ControlTool
             if (SelectedTool != null)
             {
                 _geometry.ActiveToolId = SelectedTool.Id;
-                ActiveTool = Tools.FirstOrDefault(t => t.Id == _geometry.ActiveToolId);
             }
+        }
+
+        // The controller reports a change of its tool as a change of position, also for the tool chosen here.
+        private void ShowActiveTool()
+        {
+            ActiveTool = Tools.FirstOrDefault(t => t.Id == _geometry.ActiveToolId);
         }
     }
 }
