@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using HmiModel.Folder;
 using HmiViewModel.AddonManager;
 using RobotController;
@@ -12,21 +11,24 @@ namespace HmiViewModel.Services
     public class ControllerSystemService : IControllerSystemService
     {
         private readonly Controller _controller;
+        private readonly IProgramsService _programs;
 
         public ControllerSystemService(string connection)
         {
             _controller = AddonService.GetService<IHmiControllersService>(connection).GetController(connection);
+            _programs = AddonService.GetService<IProgramsService>(connection);
         }
 
         public string ControllerName => _controller.Name;
 
         public string ControllerVersion => _controller.Version;
 
+        /// <summary>
+        /// The disks the programs service can read, as the file explorer lists them.
+        /// </summary>
         public IList<DiskAttribute> GetDisks()
         {
-            return _controller.Disks.Select(_controller.GetDiskInfo)
-                .Select(disk => new DiskAttribute { Name = disk.Name, TotalSize = disk.TotalSize, FreeSize = disk.FreeSize })
-                .ToList();
+            return _programs.GetDisks();
         }
 
         public void Restart()

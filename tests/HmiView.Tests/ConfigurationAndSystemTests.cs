@@ -186,6 +186,8 @@ namespace HmiView.Tests
             Assert.Equal(c.Controller.Version, page.ControllerVersion);
             Assert.Equal(c.Controller.Disks.Select(c.Controller.GetDiskInfo).Select(d => d.Name + d.TotalSize + "/" + d.FreeSize),
                 page.Disks.Select(d => d.Name + d.TotalSize + "/" + d.FreeSize));
+            Directory.Delete(Path.Combine(c.Folder, "Usb"));
+            Assert.Equal(new[] { Controller.ControllerDisk }, new SystemInformationViewModel(c.App).Disks.Select(d => d.Name));
         }
 
         private static RcProgramCommandParams Param(ConfigurationPageViewModel page, string name)
