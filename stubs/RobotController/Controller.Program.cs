@@ -71,12 +71,13 @@ namespace RobotController
             }
         }
 
-        /// <summary>True while the drives are on. Switching them off stops the program and any jog.</summary>
+        /// <summary>True while the drives are on. Switching them off stops the program, its operator dialog and any jog.</summary>
         public bool DrivesOn
         {
             get { lock (_sync) { return _drivesOn; } }
             set
             {
+                bool dialog = false;
                 lock (_sync)
                 {
                     if (_drivesOn == value)
@@ -90,10 +91,11 @@ namespace RobotController
                     }
                     else
                     {
-                        StopMotion();
+                        StopMotion(out dialog);
                     }
                 }
                 OnStateChanged();
+                OnDialogEnded(dialog);
             }
         }
 
@@ -187,14 +189,10 @@ namespace RobotController
                 }
                 _state = ProgramState.Stopped;
                 AddLog("Program", "Program " + _mainProgram + " stopped");
-                dialog = _dialog != null;
-                _dialog = null;
+                dialog = EndDialog();
             }
             OnStateChanged();
-            if (dialog)
-            {
-                DialogChanged?.Invoke(this, EventArgs.Empty);
-            }
+            OnDialogEnded(dialog);
         }
 
         /// <summary>Robot tasks (copies); the main task shows the main program and program state.</summary>
@@ -282,14 +280,14 @@ namespace RobotController
         }
 
         // Stops the program, the drives and all tasks, as a restart does; called under the lock.
-        private bool StopEverything()
+        private bool StopEverything(out bool dialog)
         {
             bool changed = _tasks.Any(t => t.IsRunning);
             foreach (var task in _tasks)
             {
                 task.IsRunning = false;
             }
-            return StopMotion() || changed;
+            return StopMotion(out dialog) || changed;
         }
 
         private RobotTask FindTask(string name)
@@ -297,8 +295,9 @@ namespace RobotController
             return _tasks.FirstOrDefault(t => t.Name == name);
         }
 
-        // Stops the program and any jog and switches the drives off; called under the lock. True when something changed.
-        private bool StopMotion()
+        // Stops the program, its operator dialog and any jog and switches the drives off; called under the lock.
+        // True when something changed; dialog tells whether a dialog ended.
+        private bool StopMotion(out bool dialog)
         {
             bool changed = _state != ProgramState.Stopped || _drivesOn;
             if (_state == ProgramState.Running)
@@ -311,9 +310,26 @@ namespace RobotController
             }
             _state = ProgramState.Stopped;
             _drivesOn = false;
+            dialog = EndDialog();
             Array.Clear(_jog, 0, _jog.Length);
             StopJogTimer();
             return changed;
+        }
+
+        // Ends the operator dialog with the program; called under the lock. True when one was running.
+        private bool EndDialog()
+        {
+            bool running = _dialog != null;
+            _dialog = null;
+            return running;
+        }
+
+        private void OnDialogEnded(bool ended)
+        {
+            if (ended)
+            {
+                DialogChanged?.Invoke(this, EventArgs.Empty);
+            }
         }
 
         private void OnStateChanged()

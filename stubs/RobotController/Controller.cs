@@ -158,11 +158,12 @@ namespace RobotController
         {
             bool lost;
             bool stateChanged;
+            bool dialog;
             lock (_sync)
             {
                 _lastPowerCommand = command;
                 AddLog("System", command == PowerCommand.Restart ? "Controller restarted" : "Controller shut down");
-                stateChanged = StopEverything();
+                stateChanged = StopEverything(out dialog);
                 lost = DropConnection();
                 if (command == PowerCommand.Shutdown)
                 {
@@ -173,6 +174,7 @@ namespace RobotController
             {
                 OnStateChanged();
             }
+            OnDialogEnded(dialog);
             if (lost)
             {
                 ConnectionLost?.Invoke(this, EventArgs.Empty);

@@ -71,6 +71,11 @@ namespace HmiView.Tests
             Assert.True(TestConnection.WaitFor(() => page.Dialog != null));
             connection.App.StopProgramCommand.Execute(null);
             Assert.True(TestConnection.WaitFor(() => page.Dialog == null));
+            connection.App.StartProgramCommand.Execute(null);
+            Assert.True(TestConnection.WaitFor(() => page.Dialog != null));
+            connection.App.DrivesCommand.Execute(null);
+            Assert.Null(connection.Controller.CurrentDialog);
+            Assert.True(TestConnection.WaitFor(() => page.Dialog == null));
             page.Answer("No");
             Assert.Equal("DialogNotStarted", ((Message)connection.App.Message).Text);
         }
