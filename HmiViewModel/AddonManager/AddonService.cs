@@ -99,7 +99,7 @@ namespace HmiViewModel.AddonManager
         public static bool Install(string connection, Addon addon)
         {
             var installed = GetInstalledAddons().FirstOrDefault(a => a.Name == addon.Name);
-            if (installed != null && new Version(installed.Version) >= new Version(addon.Version))
+            if (installed != null && ParseVersion(installed.Version) >= ParseVersion(addon.Version))
             {
                 return false;
             }
@@ -114,6 +114,12 @@ namespace HmiViewModel.AddonManager
         public static void Delete(Addon addon)
         {
             Directory.Delete(Path.GetDirectoryName(addon.Manifest), true);
+        }
+
+        // A manifest's version; a plain number such as 3 stands for 3.0.
+        private static Version ParseVersion(string version)
+        {
+            return new Version(version.Contains(".") ? version : version + ".0");
         }
 
         // Copies a folder of the USB disk, with its content, to a folder of this machine.

@@ -112,7 +112,8 @@ namespace HmiView.Tests
             var c = new TestConnection();
             var name = "Addon" + Guid.NewGuid().ToString("N");
             var offer = Directory.CreateDirectory(Path.Combine(c.Folder, "Usb", "offer"));
-            File.WriteAllText(Path.Combine(offer.FullName, AddonService.ManifestName),
+            var manifest = Path.Combine(offer.FullName, AddonService.ManifestName);
+            File.WriteAllText(manifest,
                 "<Addon Name=\"" + name + "\" Version=\"1.2\"><Section Name=\"" + name + "\"><Page Name=\"WeldingViewModel\" /></Section>"
                 + "<Config Name=\"Welding\"><Param Name=\"Current\" Type=\"Double\" Value=\"120\" /></Config></Addon>");
             File.WriteAllBytes(Path.Combine(offer.CreateSubdirectory("bin").FullName, "welding.dll"), new byte[] { 0, 255 });
@@ -138,6 +139,16 @@ namespace HmiView.Tests
             Assert.Equal("InstallAddonFailAlready", c.App.Message.Text);
             Assert.Equal("150", (await new ConfigurationService(addon.Manifest).GetConfigByName("Welding")).Children
                 .Cast<RcProgramCommandParams>().Single().CurrentValue);
+            var offeredVersion = "1.2";
+            foreach (var (version, result) in new[] { ("1.10", "InstallAddonSuccess"), ("3", "InstallAddonSuccess"),
+                ("3", "InstallAddonFailAlready"), ("4", "InstallAddonSuccess") })
+            {
+                File.WriteAllText(manifest, File.ReadAllText(manifest).Replace("Version=\"" + offeredVersion, "Version=\"" + version));
+                offeredVersion = version;
+                offered = new AddonsViewModel(c.App);
+                offered.Install(offered.Addons.Single());
+                Assert.Equal(result, c.App.Message.Text);
+            }
 
             installed.Delete(addon);
             Assert.DoesNotContain(installed.Addons, a => a.Name == name);
