@@ -94,7 +94,8 @@ namespace HmiViewModel.AddonManager
 
         /// <summary>
         /// Installs an offered add-on: its folder on the USB disk is copied to a folder of the add-on's name in the add-on folder.
-        /// False, and nothing changes, when the same or a newer version of the add-on is installed.
+        /// False, and nothing changes, when the same or a newer version of the add-on is installed,
+        /// or when the add-on's name does not name a folder directly in the add-on folder.
         /// </summary>
         public static bool Install(string connection, Addon addon)
         {
@@ -103,8 +104,15 @@ namespace HmiViewModel.AddonManager
             {
                 return false;
             }
+            var target = Path.GetFullPath(Path.Combine(AddonsFolder, addon.Name));
+            if (!string.Equals(Path.GetDirectoryName(target),
+                    Path.GetFullPath(AddonsFolder).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar),
+                    StringComparison.OrdinalIgnoreCase))
+            {
+                return false;
+            }
             var controller = GetService<IHmiControllersService>(connection).GetController(connection);
-            CopyFolder(controller, Path.GetDirectoryName(addon.Manifest), Path.Combine(AddonsFolder, addon.Name));
+            CopyFolder(controller, Path.GetDirectoryName(addon.Manifest), target);
             return true;
         }
 
