@@ -20,7 +20,7 @@ namespace HmiViewModel.TouchKeyboard.KeyboardModelPart
         public string Text
         {
             get { return _text; }
-            set { SetProperty(ref _text, value ?? ""); }
+            set { SetProperty(ref _text, value ?? ""); CaretIndex = _caretIndex; }
         }
 
         /// <summary>
