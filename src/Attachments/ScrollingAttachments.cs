@@ -65,7 +65,7 @@ namespace HmiView.Attachments
         private static void OnIsScrollingSwipeChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             var element = d as FrameworkElement;
-            if (element != null && VisualTreeHelperExtension.GetParent<ScrollViewer>(element) != null)
+            if (element != null)
             {
                 bool oldValue = (bool)e.OldValue;
                 bool newValue = (bool)e.NewValue;
