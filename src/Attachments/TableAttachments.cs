@@ -34,7 +34,7 @@ namespace HmiView.Attachments
             {
                 var columns = new ColumnsCollection();
 
-                if (e.OldValue is null && !(e.NewValue is null))
+                if (!(e.NewValue is null))
                 {
                     foreach (var item in items)
                     {
