@@ -191,7 +191,8 @@ namespace HmiView.UserControls
             StopDragTimer();
             if (IsDragged)
             {
-                var destination = ((FrameworkElement) e.OriginalSource).DataContext;
+                var destination = (e.OriginalSource as FrameworkElement)?.DataContext ??
+                                  (e.OriginalSource as FrameworkContentElement)?.DataContext;
                 DropToTarget(destination);
             }
         }
