@@ -76,6 +76,7 @@ namespace HmiView.UserControls.Panels
             UIElementCollection children = InternalChildren;
             IItemContainerGenerator generator = ItemContainerGenerator;
 
+            generate:
             {
                 GeneratorPosition startPos = generator.GeneratorPositionFromIndex(firstVisibleItemIndex);
                 int childIndex = (startPos.Offset == 0) ? startPos.Index : startPos.Index + 1;
@@ -114,7 +115,10 @@ namespace HmiView.UserControls.Panels
                         if (newFirstVisibleItemIndex != firstVisibleItemIndex)
                         {
                             firstVisibleItemIndex = newFirstVisibleItemIndex;
-                            j = firstVisibleItemIndex;
+                            lastVisibleItemIndex = newLastVisibleItemIndex;
+                            desiredWidth = 0.0;
+                            desiredHeight = 0.0;
+                            goto generate;
                         }
 
                         if (newLastVisibleItemIndex != lastVisibleItemIndex)
