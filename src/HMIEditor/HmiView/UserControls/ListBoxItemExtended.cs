@@ -693,7 +693,7 @@ namespace HmiView.UserControls
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            if (!ParentItemsControl.IsFocused) return;
+            if (!ParentItemsControl.IsKeyboardFocusWithin) return;
             var indexCurrent = ParentItemsControl.ItemContainerGenerator.IndexFromContainer(this);
 
             if (e.Key == Key.Up)
