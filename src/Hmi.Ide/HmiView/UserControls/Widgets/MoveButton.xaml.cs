@@ -133,7 +133,7 @@ namespace HmiView.UserControls.Widgets
         {
             if (e.ChangedButton == MouseButton.Left)
             {
-                if (IsEnabledButton)
+                if (IsEnabledButton && !ISPressedMinus)
                 {
                     ISPressedMinus = true;
                     PressedColorMinus();
@@ -210,7 +210,7 @@ namespace HmiView.UserControls.Widgets
         {
             if (e.ChangedButton == MouseButton.Left)
             {
-                if (IsEnabledButton)
+                if (IsEnabledButton && !IsPressedPlus)
                 {
                     IsPressedPlus = true;
                     PressedColorPlus();
