@@ -150,7 +150,7 @@ namespace HmiView.Localization
                 }
 
                 var b = multiBinding.ProvideValue(serviceProvider);
-                bindingListener.SetBinding((BindingExpressionBase)b);
+                if (b is BindingExpressionBase expression) bindingListener.SetBinding(expression);
 
                 return b;
             }
@@ -186,7 +186,7 @@ namespace HmiView.Localization
                 }
 
                 var b = multiBinding.ProvideValue(serviceProvider);
-                bindingListener.SetBinding((BindingExpressionBase)b);
+                if (b is BindingExpressionBase expression) bindingListener.SetBinding(expression);
 
                 return b;
             }
