@@ -122,7 +122,7 @@ namespace HmiView.Styles.ScrollBarStyle
         {
             base.OnScrollChanged(e);
             CanScrollLeft = e.HorizontalOffset != 0;
-            CanScrollRight = !((e.HorizontalOffset + e.ViewportWidth) == e.ExtentWidth);
+            CanScrollRight = Math.Round(e.HorizontalOffset + e.ViewportWidth) < Math.Round(e.ExtentWidth);
 
             BindibleVerticalOffset = e.VerticalOffset;
         }
