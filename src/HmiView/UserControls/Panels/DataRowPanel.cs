@@ -11,7 +11,7 @@ namespace HmiView.UserControls.Panels
         {
             var resultSize = new Size();
             var children = this.Children;
-            if (_childWidth==-1 && children.Count > 0)
+            if (children.Count > 0)
             {
                 _childWidth = availableSize.Width/children.Count;
             }
@@ -21,7 +21,7 @@ namespace HmiView.UserControls.Panels
                 child.Measure(availableSize);
                totalChildWidth += child.DesiredSize.Width;
                 resultSize.Width = Math.Min(availableSize.Width, totalChildWidth);
-                resultSize.Height = Math.Min(availableSize.Height, child.DesiredSize.Height);
+                resultSize.Height = Math.Max(resultSize.Height, Math.Min(availableSize.Height, child.DesiredSize.Height));
             }
             return resultSize;
         }
