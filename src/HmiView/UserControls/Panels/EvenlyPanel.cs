@@ -57,6 +57,10 @@ namespace HmiView.UserControls.Panels
                         }
                     }
                 }
+                foreach (var child in current)
+                {
+                    resultSize.Height += child.DesiredSize.Height;
+                }
             }
             resultSize.Width = availableSize.Width;
             return new Size(Math.Min(availableSize.Width, resultSize.Width), Math.Min(availableSize.Height, resultSize.Height));
