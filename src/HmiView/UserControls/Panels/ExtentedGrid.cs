@@ -57,10 +57,19 @@ namespace HmiView.UserControls.Panels
         protected override Size MeasureOverride(Size availableSize)
         {            
             var desiredSize=new Size();
+            var columnHeights = new Dictionary<int, double>();
             foreach (UIElement element in InternalChildren)
             {
                 element.Measure(availableSize);
-                desiredSize = element.DesiredSize;
+                int col = GetColumn(element);
+                double h;
+                if (columnHeights.TryGetValue(col, out h))
+                {
+                    h += VerticalMarginBetweenItems;
+                }
+                columnHeights[col] = h + element.DesiredSize.Height;
+                desiredSize.Width = Math.Max(desiredSize.Width, element.DesiredSize.Width);
+                desiredSize.Height = Math.Max(desiredSize.Height, columnHeights[col]);
             }
             return desiredSize;
         }      
