@@ -291,9 +291,9 @@ namespace HmiView.UserControls.Panels
                 else
                 {
                     width = finalSize.Width;
-                    height = heightAdd;
+                    height = item.DesiredSize.Height + heightAdd;
                     rect = new Rect(currentX, currentY, width, height);
-                    currentY += heightAdd;
+                    currentY += item.DesiredSize.Height + heightAdd;
                 }
 
                 item.Arrange(rect);
