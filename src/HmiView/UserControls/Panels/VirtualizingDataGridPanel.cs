@@ -138,6 +138,10 @@ namespace HmiView.UserControls.Panels
                     GenerateItem(availableSize, children, generator, out child, out newlyRealized,
                         firstVisibleItemIndex);
                 }
+                if (child != null)
+                {
+                    ChildSize = child.DesiredSize;
+                }
                 _isLoaded = (child != null);
                 CleanUpItems(firstVisibleItemIndex, itemCount);
             }
@@ -237,7 +241,7 @@ namespace HmiView.UserControls.Panels
             child.Arrange(
                 new Rect(
                     0,
-                    reverseItemIndex*childSize.Height + _translate.Y,
+                    reverseItemIndex*childSize.Height + _translate.Y/((Application.Current.MainWindow as IScalableWindow)?.MultiplierHeight ?? 1),
                     childSize.Width,
                     childSize.Height));
         }
@@ -290,7 +294,7 @@ namespace HmiView.UserControls.Panels
         private void GetVisibleRange(Size childSize, out int firstVisibleItemIndex, out int lastVisibleItemIndex)
         {
             firstVisibleItemIndex = 0;
-            lastVisibleItemIndex = (int)Math.Ceiling(_viewport.Height / childSize.Height) - 1;
+            lastVisibleItemIndex = childSize.Height != 0 ? (int)Math.Ceiling(_viewport.Height / childSize.Height) - 1 : 0;
 
             var itemsControl = ItemsControl.GetItemsOwner(this);
             int itemCount = itemsControl.HasItems ? itemsControl.Items.Count : 0;
