@@ -105,6 +105,10 @@ namespace HmiView.UserControls.Panels
             int itemIndex)
         {
             child = generator.GenerateNext(out newlyRealized) as UIElement;
+            if (child == null)
+            {
+                return finalSize;
+            }
       
             if (newlyRealized)
             {
@@ -253,13 +257,9 @@ namespace HmiView.UserControls.Panels
         {
             var itemsControl = ItemsControl.GetItemsOwner(this);
             int itemCount = itemsControl.HasItems ? itemsControl.Items.Count : 0;
-            while (Childs.Count > itemCount && Childs.Count > 0)
+            foreach (var key in Childs.Keys.Where(k => k >= itemCount).ToList())
             {
-                var key = Childs.LastOrDefault().Key;
-                if (key != -1)
-                {
-                    Childs.Remove(key);
-                }
+                Childs.Remove(key);
             }
             var extent = CalculateExtent(availableSize, itemCount);
             if (extent != _extent)
