@@ -56,6 +56,7 @@ namespace HmiView.UserControls.Panels
                     {
                         if (columnCounter == 0)
                         {
+                            finalHeight = maxHeight;
                             maxHeight += element.DesiredSize.Height;;
                         }
                         else
@@ -79,6 +80,7 @@ namespace HmiView.UserControls.Panels
                     {//определяем не было ли строк слишком много
                         break;
                     }
+                    finalHeight = maxHeight;
                     maxHeight += element.DesiredSize.Height;   
                     finalWidth = Math.Min(availableSize.Width, maxWidth);
                     maxWidth = element.DesiredSize.Width;
@@ -104,6 +106,7 @@ namespace HmiView.UserControls.Panels
             }
             double width = 0;
             double height = 0;
+            double rowHeight = 0;
             int line = 0;
             int column = 0;
             foreach (UIElement element in InternalChildren)
@@ -115,7 +118,8 @@ namespace HmiView.UserControls.Panels
                     {
                         column = 0;
                         width = 0;
-                        height += element.DesiredSize.Height;
+                        height += rowHeight;
+                        rowHeight = 0;
                         line++;
                     }
                 }                
@@ -125,6 +129,7 @@ namespace HmiView.UserControls.Panels
                     break;
                 }
                 element.Arrange(new Rect(width, height, element.DesiredSize.Width, element.DesiredSize.Height));
+                rowHeight = Math.Max(rowHeight, element.DesiredSize.Height);
 
                 width += element.DesiredSize.Width;
                 column++;               
