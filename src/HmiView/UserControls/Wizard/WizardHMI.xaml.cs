@@ -21,7 +21,10 @@ namespace HmiView.UserControls.Wizard
             switch (e.Key)
             {
                 case Key.Return:
-                    NextButton.Command.Execute(NextButton.CommandParameter);
+                    if (NextButton.Command.CanExecute(NextButton.CommandParameter))
+                    {
+                        NextButton.Command.Execute(NextButton.CommandParameter);
+                    }
                     break;
                 case Key.Escape:
                     CancelButton.Command.Execute(CancelButton.CommandParameter);
