@@ -17,7 +17,6 @@ namespace HmiView.UserControls
     {
         private bool _clickInactiveArea;
         private readonly Dictionary<string, Brush> _keywords = new Dictionary<string, Brush>();
-        private const string SERVICE_CHAR = @"[.\[\]<>*()?]";
         private readonly Dictionary<int, Rect> _highlightRects = new Dictionary<int, Rect>();
         private readonly Dictionary<int, int> _highlightWords = new Dictionary<int, int>();
         private readonly Regex _wordChar = new Regex(WORD_PATTERN);
@@ -1056,9 +1055,6 @@ namespace HmiView.UserControls
                 x += letterWidth;
             }
 
-            int spaceCount = spaces.Count(space => space <= targetIndex);
-            targetIndex += spaceCount;
-
             if (targetIndex != -1 && targetText[targetIndex] != ' ')
             {
                 int firstIndex = targetIndex;
@@ -1138,11 +1134,11 @@ namespace HmiView.UserControls
                 FontSize,
                 Foreground);
             formattedText.MaxTextWidth = _maxTextWidth;
-            word = Regex.Replace(word, SERVICE_CHAR, @"\$&");
+            word = Regex.Escape(word);
 
             var examinedLine = 0;
             var finds = Regex.Matches(text, word);
-            ActiveFind = 0;
+            var activeFind = 0;
             CountFind = finds.Count;
             foreach (Match find in finds)
             {
@@ -1177,9 +1173,10 @@ namespace HmiView.UserControls
                 _highlightRects.Add(index, highRow);
                 if (IndexHighlight == index)
                 {
-                    ActiveFind = examinedLine;
+                    activeFind = examinedLine;
                 }
             }
+            ActiveFind = activeFind;
         }
 
         #endregion
@@ -1190,7 +1187,7 @@ namespace HmiView.UserControls
         {
             string text = formattedText.Text;
             string lines = formattedText.Text;
-            double maxWidth = _maxTextWidth;
+            double maxWidth = _maxTextWidth > 0 ? _maxTextWidth : double.PositiveInfinity;
             double num2 = ((double)lines.Length * maxWidth) / formattedText.Width;
             var result = 0;
             var prevHeight = 0.0;
@@ -1215,6 +1212,11 @@ namespace HmiView.UserControls
                     y--;
                 } while (formattedText.Width > maxWidth);
 
+                if (lines.Length == 0)
+                {
+                    lines = text.Substring(0, 1);
+                }
+
                 calculateHeight += formattedText.Height;
                 if (pressedPosition.Y > prevHeight && pressedPosition.Y < calculateHeight)
                     break;
@@ -1238,7 +1240,7 @@ namespace HmiView.UserControls
         {
             string text = formattedText.Text;
             string lines = formattedText.Text;
-            double maxWidth = _maxTextWidth;
+            double maxWidth = _maxTextWidth > 0 ? _maxTextWidth : double.PositiveInfinity;
             double num2 = ((double)lines.Length * maxWidth) / formattedText.Width - 1;
             double height = 0.0;
             var result = 0;
@@ -1262,6 +1264,11 @@ namespace HmiView.UserControls
                         new Typeface(FontFamily, FontStyle, FontWeight, FontStretch), FontSize, Brushes.Black);
                     y--;
                 } while (formattedText.Width > maxWidth);
+
+                if (lines.Length == 0)
+                {
+                    lines = text.Substring(0, 1);
+                }
 
                 if ((startIndex >= result) && (startIndex <= result + (lines.Length - 1)))
                 {
@@ -1296,7 +1303,7 @@ namespace HmiView.UserControls
                 Foreground);
             string text = Text;
             string lines = Text;
-            double maxWidth = _maxTextWidth;
+            double maxWidth = _maxTextWidth > 0 ? _maxTextWidth : double.PositiveInfinity;
             double num2 = ((double)lines.Length * maxWidth) / formattedText.Width - 1;
 
 
@@ -1318,6 +1325,11 @@ namespace HmiView.UserControls
                         new Typeface(FontFamily, FontStyle, FontWeight, FontStretch), FontSize, Brushes.Black);
                     y--;
                 } while (formattedText.Width > maxWidth);
+
+                if (lines.Length == 0)
+                {
+                    lines = text.Substring(0, 1);
+                }
 
                 if (text.Length > lines.Length)
                 {
@@ -1346,7 +1358,7 @@ namespace HmiView.UserControls
                 Foreground);
             string text = Text;
             string lines = Text;
-            double maxWidth = _maxTextWidth;
+            double maxWidth = _maxTextWidth > 0 ? _maxTextWidth : double.PositiveInfinity;
             double num2 = ((double)lines.Length * maxWidth) / formattedText.Width - 1;
 
 
@@ -1368,6 +1380,11 @@ namespace HmiView.UserControls
                         new Typeface(FontFamily, FontStyle, FontWeight, FontStretch), FontSize, Brushes.Black);
                     y--;
                 } while (formattedText.Width > maxWidth);
+
+                if (lines.Length == 0)
+                {
+                    lines = text.Substring(0, 1);
+                }
 
                 if (text.Length > lines.Length)
                 {
