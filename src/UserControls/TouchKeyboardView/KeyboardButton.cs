@@ -37,11 +37,29 @@ namespace HmiView.UserControls.TouchKeyboardView
             set { SetValue(UnPressedCommandProperty, value); }
         }
 
+        private Window _subscribedWindow;
+
         public KeyboardButton()
         {
-            if (System.Windows.Application.Current.MainWindow != null)
+            Loaded += KeyboardButton_Loaded;
+            Unloaded += KeyboardButton_Unloaded;
+        }
+
+        private void KeyboardButton_Loaded(object sender, RoutedEventArgs e)
+        {
+            if (_subscribedWindow == null && System.Windows.Application.Current.MainWindow != null)
             {
-                System.Windows.Application.Current.MainWindow.Deactivated += MainWindow_Deactivated;
+                _subscribedWindow = System.Windows.Application.Current.MainWindow;
+                _subscribedWindow.Deactivated += MainWindow_Deactivated;
+            }
+        }
+
+        private void KeyboardButton_Unloaded(object sender, RoutedEventArgs e)
+        {
+            if (_subscribedWindow != null)
+            {
+                _subscribedWindow.Deactivated -= MainWindow_Deactivated;
+                _subscribedWindow = null;
             }
         }
 
