@@ -123,6 +123,7 @@ namespace HmiView.UserControls.Buttons
 
         private void Current_Deactivated(object sender, EventArgs e)
         {
+            _repeaterTimer.Stop();
             if (this.IsPressed)
             {
                 this.IsPressed = false;
@@ -142,7 +143,7 @@ namespace HmiView.UserControls.Buttons
                         if (RepeatBehaviour)
                         {
                             _repeaterTimer.Interval = TimeSpan.FromMilliseconds(Delay);
-                            _repeaterTimer.Start();
+                            _repeaterTimer.Stop();
                         }
                         ReleaseMouseCapture();
                         _isScrolling = true;
