@@ -92,7 +92,9 @@ namespace HmiView
                 parentObject = ((FrameworkContentElement)child).Parent;
             }
 
-            var parent = VisualTreeHelper.GetParent(parentObject) ?? (parentObject as FrameworkElement)?.Parent;
+            var parent = parentObject is Visual || parentObject is System.Windows.Media.Media3D.Visual3D
+                ? VisualTreeHelper.GetParent(parentObject) ?? (parentObject as FrameworkElement)?.Parent
+                : (parentObject as FrameworkContentElement)?.Parent;
 
             // We've reached the end of the tree.
             if (parent == null)
