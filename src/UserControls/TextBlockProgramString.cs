@@ -1188,19 +1188,19 @@ namespace HmiView.UserControls
             string text = formattedText.Text;
             string lines = formattedText.Text;
             double maxWidth = _maxTextWidth > 0 ? _maxTextWidth : double.PositiveInfinity;
-            double num2 = ((double)lines.Length * maxWidth) / formattedText.Width;
+            double charsPerLine = ((double)lines.Length * maxWidth) / formattedText.Width;
             var result = 0;
             var prevHeight = 0.0;
             var calculateHeight = 0.0;
 
             while (!string.IsNullOrEmpty(text))
             {
-                double y = Math.Min(text.Length, num2);
+                double y = Math.Min(text.Length, charsPerLine);
                 do
                 {
                     lines = text.Substring(0, (int)y);
 
-                    while (Regex.IsMatch(lines, @"\w$") && text.Length > num2 && Regex.IsMatch(lines, @"\W"))
+                    while (Regex.IsMatch(lines, @"\w$") && text.Length > charsPerLine && Regex.IsMatch(lines, @"\W"))
                     {
                         y--;
                         lines = text.Substring(0, (int)y);
@@ -1241,19 +1241,19 @@ namespace HmiView.UserControls
             string text = formattedText.Text;
             string lines = formattedText.Text;
             double maxWidth = _maxTextWidth > 0 ? _maxTextWidth : double.PositiveInfinity;
-            double num2 = ((double)lines.Length * maxWidth) / formattedText.Width - 1;
+            double charsPerLine = ((double)lines.Length * maxWidth) / formattedText.Width - 1;
             double height = 0.0;
             var result = 0;
             lineOffset = 0.0;
 
             while (!string.IsNullOrEmpty(text))
             {
-                double y = Math.Min(text.Length, num2);
+                double y = Math.Min(text.Length, charsPerLine);
                 do
                 {
                     lines = text.Substring(0, (int)y);
 
-                    while (Regex.IsMatch(lines, @"\w$") && text.Length > num2 && Regex.IsMatch(lines, @"\W"))
+                    while (Regex.IsMatch(lines, @"\w$") && text.Length > charsPerLine && Regex.IsMatch(lines, @"\W"))
                     {
                         y--;
                         lines = text.Substring(0, (int)y);
@@ -1304,17 +1304,17 @@ namespace HmiView.UserControls
             string text = Text;
             string lines = Text;
             double maxWidth = _maxTextWidth > 0 ? _maxTextWidth : double.PositiveInfinity;
-            double num2 = ((double)lines.Length * maxWidth) / formattedText.Width - 1;
+            double charsPerLine = ((double)lines.Length * maxWidth) / formattedText.Width - 1;
 
 
             while (!string.IsNullOrEmpty(text))
             {
-                double y = Math.Min(text.Length, num2);
+                double y = Math.Min(text.Length, charsPerLine);
                 do
                 {
                     lines = text.Substring(0, (int)y);
 
-                    while (Regex.IsMatch(lines, @"\w$") && text.Length > num2 && Regex.IsMatch(lines, @"\W"))
+                    while (Regex.IsMatch(lines, @"\w$") && text.Length > charsPerLine && Regex.IsMatch(lines, @"\W"))
                     {
                         y--;
                         lines = text.Substring(0, (int)y);
@@ -1359,17 +1359,17 @@ namespace HmiView.UserControls
             string text = Text;
             string lines = Text;
             double maxWidth = _maxTextWidth > 0 ? _maxTextWidth : double.PositiveInfinity;
-            double num2 = ((double)lines.Length * maxWidth) / formattedText.Width - 1;
+            double charsPerLine = ((double)lines.Length * maxWidth) / formattedText.Width - 1;
 
 
             while (!string.IsNullOrEmpty(text))
             {
-                double y = Math.Min(text.Length, num2);
+                double y = Math.Min(text.Length, charsPerLine);
                 do
                 {
                     lines = text.Substring(0, (int)y);
 
-                    while (Regex.IsMatch(lines, @"\w$") && text.Length > num2 && Regex.IsMatch(lines, @"\W"))
+                    while (Regex.IsMatch(lines, @"\w$") && text.Length > charsPerLine && Regex.IsMatch(lines, @"\W"))
                     {
                         y--;
                         lines = text.Substring(0, (int)y);
