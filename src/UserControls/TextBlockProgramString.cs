@@ -21,6 +21,11 @@ namespace HmiView.UserControls
         private readonly Dictionary<int, int> _highlightWords = new Dictionary<int, int>();
         private readonly Regex _wordChar = new Regex(WORD_PATTERN);
         private double _maxTextWidth;
+
+        /// <summary>
+        /// The width the text wraps at: none when measured with unbounded width.
+        /// </summary>
+        private double WrapWidth => _maxTextWidth > 0 ? _maxTextWidth : double.PositiveInfinity;
         private Point _pressedPoint;
         private bool _pressedTimerActivate;
         private byte _countClick;
@@ -1187,7 +1192,7 @@ namespace HmiView.UserControls
         {
             string text = formattedText.Text;
             string lines = formattedText.Text;
-            double maxWidth = _maxTextWidth > 0 ? _maxTextWidth : double.PositiveInfinity;
+            double maxWidth = WrapWidth;
             double charsPerLine = ((double)lines.Length * maxWidth) / formattedText.Width;
             var result = 0;
             var prevHeight = 0.0;
@@ -1240,7 +1245,7 @@ namespace HmiView.UserControls
         {
             string text = formattedText.Text;
             string lines = formattedText.Text;
-            double maxWidth = _maxTextWidth > 0 ? _maxTextWidth : double.PositiveInfinity;
+            double maxWidth = WrapWidth;
             double charsPerLine = ((double)lines.Length * maxWidth) / formattedText.Width - 1;
             double height = 0.0;
             var result = 0;
@@ -1303,7 +1308,7 @@ namespace HmiView.UserControls
                 Foreground);
             string text = Text;
             string lines = Text;
-            double maxWidth = _maxTextWidth > 0 ? _maxTextWidth : double.PositiveInfinity;
+            double maxWidth = WrapWidth;
             double charsPerLine = ((double)lines.Length * maxWidth) / formattedText.Width - 1;
 
 
@@ -1358,7 +1363,7 @@ namespace HmiView.UserControls
                 Foreground);
             string text = Text;
             string lines = Text;
-            double maxWidth = _maxTextWidth > 0 ? _maxTextWidth : double.PositiveInfinity;
+            double maxWidth = WrapWidth;
             double charsPerLine = ((double)lines.Length * maxWidth) / formattedText.Width - 1;
 
 
