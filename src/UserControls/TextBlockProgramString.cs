@@ -1021,8 +1021,7 @@ namespace HmiView.UserControls
             RaiseEvent(eventArg);
 
             Typeface typeface = new Typeface(FontFamily, FontStyle, FontWeight, FontStretch);
-            List<int> spaces = new List<int>();
-            string targetText = GetWrappedText(ref spaces);
+            string targetText = GetWrappedText();
             FormattedText formattedText = new FormattedText(
                 targetText,
                 Thread.CurrentThread.CurrentCulture,
@@ -1129,8 +1128,7 @@ namespace HmiView.UserControls
                 return;
             }
             Typeface typeface = new Typeface(FontFamily, FontStyle, FontWeight, FontStretch);
-            List<int> lastIndexArray = new List<int>();
-            var text = GetWrappedText(ref lastIndexArray);
+            var text = GetWrappedText();
 
             var formattedText = new FormattedText(text,
                 Thread.CurrentThread.CurrentCulture,
@@ -1351,7 +1349,7 @@ namespace HmiView.UserControls
             return result;
         }
 
-        private string GetWrappedText(ref List<int> spaces)
+        private string GetWrappedText()
         {
             string result = "";
             Typeface typeface = new Typeface(FontFamily, FontStyle, FontWeight, FontStretch);
@@ -1395,7 +1393,6 @@ namespace HmiView.UserControls
                 {
                     text = text.Substring(lines.Length);
                     result += lines + " ";
-                    spaces.Add(result.Length - 1 - spaces.Count);
                 }
                 else
                 {
